@@ -1,0 +1,19 @@
+using log4net;
+
+using Quartz;
+
+using LogicLayer;
+using SMSClient;
+
+namespace QuartzSchedulerServer
+{
+    public sealed class MonthReportJob : IJob
+    {
+        readonly ILog _logger = LogManager.GetLogger(Utility.CommonFuns.GetApplicationName());
+
+        public void Execute(IJobExecutionContext context)
+        {
+            return;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System.ServiceProcess;
+using System.Configuration.Install;
+using Utility;
+
+namespace UpCommandServer
+{
+    public class UpCmdServiceApp
+    {
+    }
+}

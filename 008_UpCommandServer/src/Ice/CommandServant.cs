@@ -1,0 +1,44 @@
+using System;
+
+using Ice;
+using UpDownCommandModule;
+using Dispatcher;
+using System.ServiceProcess;
+
+namespace UpCommandServer
+{
+    public class UpCommandServant : IUpCommandDisp_
+    {
+        private static CommandDispatcher CommandDispatcherInstance = new CommandDispatcher();
+
+        static UpCommandServant()
+        {
+            bool rel = CommandDispatcher.Init();
+            if (false == rel)
+            {
+                Console.WriteLine("Remote Class init fail.");
+                return;
+            }
+        }
+
+        public override bool Execute(string strCommandClass, string strCommandParam, out string ResultXML, Ice.Current current)
+        {
+            CommandDispatcherInstance.Dispatcher(strCommandClass, strCommandParam, out ResultXML);
+
+            return true;
+        }
+
+        //这个方法是为了实现PPP的功能,批量调度命令对象
+        public override bool ExecuteBatch(COMMANDINFO[] CmdList, out COMMANDACK[] CmdAckList, Ice.Current current)
+        {
+            CmdAckList = new COMMANDACK[CmdList.Length];
+
+            for (int n = 0; n < CmdList.Length; n++)
+            {
+                CommandDispatcherInstance.Dispatcher(CmdList[n].m_strCommandClass, CmdList[n].m_strCommandParam, out CmdAckList[n].m_ResultXML);
+            }
+
+            return true;
+        }
+    }
+}
