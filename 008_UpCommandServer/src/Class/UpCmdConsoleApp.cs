@@ -1,6 +1,5 @@
 using Ice;
 using Utility;
-using ISMS;
 
 namespace UpCommandServer
 {
@@ -8,6 +7,12 @@ namespace UpCommandServer
     {
         public override int run(string[] args)
         {
+            Ice.ObjectAdapter adapter = communicator().createObjectAdapter("UpCommandServer");
+            adapter.add(new RemoteClassCallServant(), communicator().stringToIdentity("RemoteClassCall"));
+            adapter.add(new UpCommandServant(), communicator().stringToIdentity("UpCommand"));
+            adapter.add(new CommandRelay.CommandRelayServer(communicator()), communicator().stringToIdentity("CommandRelay"));
+            adapter.activate();
+            communicator().waitForShutdown();
             return 0;
         }
     }

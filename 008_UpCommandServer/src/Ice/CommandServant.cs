@@ -35,7 +35,8 @@ namespace UpCommandServer
 
             for (int n = 0; n < CmdList.Length; n++)
             {
-                CommandDispatcherInstance.Dispatcher(CmdList[n].m_strCommandClass, CmdList[n].m_strCommandParam, out CmdAckList[n].m_ResultXML);
+                CmdAckList[n] = new COMMANDACK(CmdList[n].Id, 0, "");
+                CmdAckList[n].nErrNo = CommandDispatcherInstance.Dispatcher(CmdList[n].strCommandClass, CmdList[n].strCommandParam, out CmdAckList[n].strErrMsg) ? 0 : 1;
             }
 
             return true;

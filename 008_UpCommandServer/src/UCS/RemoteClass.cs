@@ -62,11 +62,13 @@ namespace UpCommandServer
             for (int n = 0; n < ClassList.Length; n++)
             {
                 REMOTECLASSINFO remoteClassInfo = ClassList[n];
+                ClassAckList[n] = new REMOTECLASSACK(remoteClassInfo.Id, 0, "");
                 ret = RemoteClassInstance.ClassCallReplacePar(
-                            remoteClassInfo.m_strClassFullName, 
-                            remoteClassInfo.m_strMethodParam,
-                            remoteClassInfo.m_strInitParam,
-                            out ClassAckList[n].m_strResult);
+                            remoteClassInfo.strClassFullName, 
+                            remoteClassInfo.strMethodParam,
+                            remoteClassInfo.strInitParam,
+                            out ClassAckList[n].strErrMsg);
+                ClassAckList[n].nErrNo = ret ? 0 : 1;
             }
             
             return ret;

@@ -54,6 +54,7 @@ namespace UpCommandServer
         {
             try
             {
+                Ice.Application.communicator().shutdown();
                 Console.WriteLine(ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1698));
                 Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1718));
             }

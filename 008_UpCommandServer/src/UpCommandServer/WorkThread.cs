@@ -15,6 +15,7 @@ namespace UpCommandServer
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void run()
         {
+            new UpCmdConsoleApp().main(startArgs, System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "config.UpCommandServer"));
         }
     }
 }

@@ -12,58 +12,61 @@ namespace P2P
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Login(Ice.Identity ident)
         {
-            return true;
+            return Login(ident, null);
         }
+
+        public abstract bool Login(Ice.Identity ident, Ice.Current current__);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SendCmd(string sender, string receiver, string cmdInfo, out string strOutMsg)
         {
-            strOutMsg = null;
-            return true;
+            return SendCmd(sender, receiver, cmdInfo, out strOutMsg, null);
         }
+
+        public abstract bool SendCmd(string sender, string receiver, string cmdInfo, out string strOutMsg, Ice.Current current__);
 
         #region Slice type-related members
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool ice_isA(string s)
         {
-            return true;
+            return System.Array.BinarySearch(ids__, s, System.StringComparer.Ordinal) >= 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool ice_isA(string s, Ice.Current current__)
         {
-            return true;
+            return System.Array.BinarySearch(ids__, s, System.StringComparer.Ordinal) >= 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string[] ice_ids()
         {
-            return null;
+            return ids__;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string[] ice_ids(Ice.Current current__)
         {
-            return null;
+            return ids__;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ice_id()
         {
-            return null;
+            return ids__[1];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ice_id(Ice.Current current__)
         {
-            return null;
+            return ids__[1];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static new string ice_staticId()
         {
-            return null;
+            return ids__[1];
         }
 
         #endregion
@@ -73,13 +76,36 @@ namespace P2P
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static Ice.DispatchStatus Login___(ServerP2P obj__, IceInternal.Incoming inS__, Ice.Current current__)
         {
-            return new Ice.DispatchStatus();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
+            Ice.Identity ident;
+            ident = new Ice.Identity();
+            ident.read__(is__);
+            inS__.endReadParams();
+            bool ret__ = obj__.Login(ident, current__);
+            IceInternal.BasicStream os__ = inS__.startWriteParams__(Ice.FormatType.DefaultFormat);
+            os__.writeBool(ret__);
+            inS__.endWriteParams__(true);
+            return Ice.DispatchStatus.DispatchOK;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static Ice.DispatchStatus SendCmd___(ServerP2P obj__, IceInternal.Incoming inS__, Ice.Current current__)
         {
-            return new Ice.DispatchStatus();
+            IceInternal.BasicStream is__ = inS__.startReadParams();
+            string sender;
+            sender = is__.readString();
+            string receiver;
+            receiver = is__.readString();
+            string cmdInfo;
+            cmdInfo = is__.readString();
+            inS__.endReadParams();
+            string strOutMsg;
+            bool ret__ = obj__.SendCmd(sender, receiver, cmdInfo, out strOutMsg, current__);
+            IceInternal.BasicStream os__ = inS__.startWriteParams__(Ice.FormatType.DefaultFormat);
+            os__.writeString(strOutMsg);
+            os__.writeBool(ret__);
+            inS__.endWriteParams__(true);
+            return Ice.DispatchStatus.DispatchOK;
         }
 
         private static string[] ids__ = new string[2]
@@ -91,7 +117,27 @@ namespace P2P
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override Ice.DispatchStatus dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
         {
-            return new Ice.DispatchStatus();
+            int pos = System.Array.BinarySearch(allOperations__, current__.operation, System.StringComparer.Ordinal);
+            switch(pos)
+            {
+                case 2:
+                {
+                    return Login___(this, inS__, current__);
+                }
+                case 3:
+                {
+                    return SendCmd___(this, inS__, current__);
+                }
+                case 4:
+                {
+                    return ice_id___(this, inS__, current__);
+                }
+                case 5:
+                {
+                    return ice_ids___(this, inS__, current__);
+                }
+            }
+            throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
         }
 
         #endregion

@@ -1,6 +1,5 @@
 using System;
 using Utility;
-using System.Data.SqlServerCe;
 using Database;
 using RemoteClassAgent;
 

@@ -432,7 +432,7 @@ namespace SMSClient.ZalredexWebservice {
             inValue.Body.destmobile = destmobile;
             inValue.Body.msgText = msgText;
             SMSClient.ZalredexWebservice.sendGjBatchMessageResponse retVal = ((SMSClient.ZalredexWebservice.BusinessService)(this)).sendGjBatchMessage(inValue);
-            return retVal.Body.sendGjBatchMessageReturn;
+            return retVal.Body.@return;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

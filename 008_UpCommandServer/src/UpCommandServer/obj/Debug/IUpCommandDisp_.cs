@@ -6,16 +6,14 @@ namespace UpDownCommandModule
     {
         public bool Execute(string strCommandClass, string strCommandParam, out string ResultXML)
         {
-            ResultXML = null;
-            return true;
+            return Execute(strCommandClass, strCommandParam, out ResultXML, null);
         }
 
         public abstract bool Execute(string strCommandClass, string strCommandParam, out string ResultXML, Ice.Current current__);
 
         public bool ExecuteBatch(COMMANDINFO[] CmdList, out COMMANDACK[] CmdAckList)
         {
-            CmdAckList = null;
-            return true;
+            return ExecuteBatch(CmdList, out CmdAckList, null);
         }
 
         public abstract bool ExecuteBatch(COMMANDINFO[] CmdList, out COMMANDACK[] CmdAckList, Ice.Current current__);

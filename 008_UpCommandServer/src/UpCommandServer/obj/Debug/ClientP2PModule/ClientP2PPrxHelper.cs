@@ -11,6 +11,8 @@ namespace P2P
             global::ResourceCrypto.ResourceDecryptor.GetString(2324)
         };
 
+        private const string __DoCmd_name = "DoCmd";
+
         public bool DoCmd(string sender, string receiver, string cmdInfo, out string strOutMsg)
         {
             return DoCmd(sender, receiver, cmdInfo, out strOutMsg, null, false);
@@ -21,10 +23,28 @@ namespace P2P
             return DoCmd(sender, receiver, cmdInfo, out strOutMsg, context__, true);
         }
         
-        private bool DoCmd(string sender, string receiver, string cmdInfo, out string strOutMsg, Dictionary<string, string> context__, bool explicitContext__)
+        private bool DoCmd(string sender, string receiver, string cmdInfo, out string strOutMsg, System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
         {
-            strOutMsg = null;
-            return true;
+            if(explicitContext__ && context__ == null)
+            {
+                context__ = emptyContext_;
+            }
+            int cnt__ = 0;
+            while(true)
+            {
+                Ice.ObjectDel_ delBase__ = null;
+                try
+                {
+                    checkTwowayOnly__(__DoCmd_name);
+                    delBase__ = getDelegate__(false);
+                    ClientP2PDel_ del__ = (ClientP2PDel_)delBase__;
+                    return del__.DoCmd(sender, receiver, cmdInfo, out strOutMsg, context__, null);
+                }
+                catch(Ice.LocalException ex__)
+                {
+                    handleException__(delBase__, ex__, true, ref cnt__, null);
+                }
+            }
         }
 
         public Ice.AsyncResult<Callback_ClientP2P_DoCmd> begin_DoCmd(string sender, string receiver, string cmdInfo)
@@ -46,18 +66,69 @@ namespace P2P
         {
             return begin_DoCmd(sender, receiver, cmdInfo, ctx__, true, cb__, cookie__);
         }
+
         public bool end_DoCmd(out string strOutMsg, Ice.AsyncResult r__)
         {
-            strOutMsg = null;
-            return true;
+            IceInternal.OutgoingAsync outAsync__ = (IceInternal.OutgoingAsync)r__;
+            IceInternal.OutgoingAsync.check__(outAsync__, this, __DoCmd_name);
+            if(!outAsync__.wait__())
+            {
+                outAsync__.throwUserException__();
+            }
+            bool ret__;
+            IceInternal.BasicStream is__ = outAsync__.startReadParams__();
+            strOutMsg = is__.readString();
+            ret__ = is__.readBool();
+            outAsync__.endReadParams__();
+            return ret__;
         }
         
-        private Ice.AsyncResult<Callback_ClientP2P_DoCmd> begin_DoCmd(string sender, string receiver, string cmdInfo, Dictionary<string, string> ctx__, bool explicitCtx__, Ice.AsyncCallback cb__, object cookie__)
+
+        private Ice.AsyncResult<Callback_ClientP2P_DoCmd> begin_DoCmd(string sender, string receiver, string cmdInfo, System.Collections.Generic.Dictionary<string, string> ctx__, bool explicitContext__, Ice.AsyncCallback cb__, object cookie__)
         {
-            return null;
+            checkAsyncTwowayOnly__(__DoCmd_name);
+            IceInternal.TwowayOutgoingAsync<Callback_ClientP2P_DoCmd> result__ = new IceInternal.TwowayOutgoingAsync<Callback_ClientP2P_DoCmd>(this, __DoCmd_name, DoCmd_completed__, cookie__);
+            if(cb__ != null)
+            {
+                result__.whenCompletedWithAsyncCallback(cb__);
+            }
+            try
+            {
+                result__.prepare__(__DoCmd_name, Ice.OperationMode.Normal, ctx__, explicitContext__);
+                IceInternal.BasicStream os__ = result__.startWriteParams__(Ice.FormatType.DefaultFormat);
+                os__.writeString(sender);
+                os__.writeString(receiver);
+                os__.writeString(cmdInfo);
+                result__.endWriteParams__();
+                result__.send__(true);
+            }
+            catch(Ice.LocalException ex__)
+            {
+                result__.exceptionAsync__(ex__);
+            }
+            return result__;
         }
-        private void DoCmd_completed(Ice.AsyncResult r__, Callback_ClientP2P_DoCmd cb__, Ice.ExceptionCallback excb__)
-        {            
+
+        private void DoCmd_completed__(Ice.AsyncResult r__, Callback_ClientP2P_DoCmd cb__, Ice.ExceptionCallback excb__)
+        {
+            string strOutMsg;
+            bool ret__;
+            try
+            {
+                ret__ = end_DoCmd(out strOutMsg, r__);
+            }
+            catch(Ice.Exception ex__)
+            {
+                if(excb__ != null)
+                {
+                    excb__(ex__);
+                }
+                return;
+            }
+            if(cb__ != null)
+            {
+                cb__(ret__, strOutMsg);
+            }
         }
         public static ClientP2PPrx checkedCast(Ice.ObjectPrx b)
         {

@@ -1,0 +1,1 @@
+-- 主数据库的表结构（SQLite），InitMainDB 每次启动时执行
