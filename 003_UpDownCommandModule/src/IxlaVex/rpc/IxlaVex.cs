@@ -5,6 +5,7 @@ using RemoteObjectCall;
 using UpDownCommandModule;
 using Ice;
 using P2P;
+using NetMessageModule;
 
 namespace RemoteClassAgent
 {  
@@ -46,47 +47,109 @@ namespace RemoteClassAgent
         }
         public bool CreateProxy(string strProtocol = "tcp")
         {
-            return true;
+            try
+            {
+                Protocol = strProtocol;
+                InitCommunicator();
+                remoteclasscallPrx = IRemoteClassCallPrxHelper.checkedCast(communicator.stringToProxy(
+                    string.Format("RemoteClassCall:{0} -h {1} -p {2} -t {3}", Protocol, ServerIP, Port, Timeout * 1000)));
+            }
+            catch (Ice.Exception ex)
+            {
+                strOutMsg = ex.Message;
+                return false;
+            }
+            return remoteclasscallPrx != null;
         }
         public bool CreateP2PProxy(string strProtocol = "tcp")
         {
-
+            try
+            {
+                InitP2PCommunicator();
+                serverp2pPrx = ServerP2PPrxHelper.uncheckedCast(_P2PCommunicator.stringToProxy(
+                    string.Format("CommandRelay:{0} -h {1} -p {2} -t {3}", strProtocol, P2PServerIP, Port, TimeoutP2P * 1000)));
+                serverp2pPrx.ice_getConnection();
+            }
+            catch (System.Exception ex)
+            {
+                strOutMsg = ex.Message;
+                return false;
+            }
             return true;
         }
         public bool LoginP2P(string shopcode, string machinecode, string strProtocol = "tcp")
-        {
-
-           return true;
+        {//本端以 门店/机器 的身份登录，中转服务器经此连接回调本端的 ClientP2P
+            try
+            {
+                clientAdapter = _P2PCommunicator.createObjectAdapter("");
+                Identity ident = new Identity(machinecode, shopcode);
+                clientAdapter.add(new ClientP2PI(), ident);
+                clientAdapter.activate();
+                serverp2pPrx.ice_getConnection().setAdapter(clientAdapter);
+                return serverp2pPrx.Login(ident);
+            }
+            catch (Ice.Exception ex)
+            {
+                strOutMsg = ex.Message;
+                return false;
+            }
         }
         public bool SendCmd(string sender, string receiver, string cmdInfo, out string strOutmsg)
         {//主动向对端发送指令
-            strOutmsg = null;
-            return true;
+            try
+            {
+                return serverp2pPrx.SendCmd(sender, receiver, cmdInfo, out strOutmsg);
+            }
+            catch (Ice.Exception ex)
+            {
+                strOutmsg = ex.Message;
+                return false;
+            }
         }
 
         private void InitCommunicator()
         {
+            if (communicator == null)
+                communicator = Ice.Util.initialize();
         }
 
         private void InitP2PCommunicator()
         {
+            if (_P2PCommunicator == null)
+                _P2PCommunicator = Ice.Util.initialize();
         }
 
         public bool RemoteClassCall(string strClassFullName, string strMethodParam, string strInitParam, out string strResult)
         {
-           strResult = null;
-           return true;
+            try
+            {
+                return remoteclasscallPrx.RemoteClassCall(strClassFullName, strMethodParam, strInitParam, out strResult);
+            }
+            catch (Ice.Exception ex)
+            {
+                strResult = ex.Message;
+                return false;
+            }
         }
     
         public bool RemoteClassCallAsync(string strClassFullName, string strMethodParam, string strInitParam, Dictionary<string, string> ctx, Callback_IRemoteClassCall_RemoteClassCall success, Ice.ExceptionCallback fail)
         {
+            remoteclasscallPrx.begin_RemoteClassCall(strClassFullName, strMethodParam, strInitParam, ctx).whenCompleted(success, fail);
             return true;
         }
 
         public bool RemoteClassCallBatch(REMOTECLASSINFO[] ClassList, out REMOTECLASSACK[] ClassAckList)
         {
-            ClassAckList = null;
-            return true;
+            try
+            {
+                return remoteclasscallPrx.RemoteClassCallBatch(ClassList, out ClassAckList);
+            }
+            catch (Ice.Exception ex)
+            {
+                strOutMsg = ex.Message;
+                ClassAckList = null;
+                return false;
+            }
         }
     }
 
@@ -109,14 +172,20 @@ namespace RemoteClassAgent
             m_remoteClass.MethodParam = strMethodParam;
             m_remoteClass.InitParam = strInitParam;
 
-            strResult = "";
-            return true;
+            return m_remoteClass.ClassCallReplacePar(m_remoteClass.ClassFullName, m_remoteClass.MethodParam, m_remoteClass.InitParam, out strResult);
         }
 
         public bool ClassCallBatch(REMOTECLASSINFO[] ClassList, out REMOTECLASSACK[] ClassAckList)
         {//批量的方式进行业务类调用，此方式可以用于本地与远程模式
-            ClassAckList = null;
-            return true;
+            bool ret = false;
+            ClassAckList = new REMOTECLASSACK[ClassList.Length];
+            for (int n = 0; n < ClassList.Length; n++)
+            {
+                ClassAckList[n] = new REMOTECLASSACK(ClassList[n].Id, 0, "");
+                ret = ClassCall(ClassList[n].strClassFullName, ClassList[n].strMethodParam, ClassList[n].strInitParam, out ClassAckList[n].strErrMsg);
+                ClassAckList[n].nErrNo = ret ? 0 : 1;
+            }
+            return ret;
         }
     }
 
