@@ -5,461 +5,472 @@ using System.Management;
 using Microsoft.Win32;
 using System.Security.Cryptography;
 using System.Data;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Net;
+using System.Text.RegularExpressions;
+using Database;
+using Utility;
 namespace SystemConfignamespace
 {
 	public static class SystemConfig
 	{
 		public static byte initstate
 		{
-			get { return 0; }
-			set { }
+			get { return _initstate; }
+			set { _initstate = value; }
 		}
 		public static string unittype
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _unittype; }
+			set { _unittype = value; }
 		}
 		public static string shopcode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _shopcode; }
+			set { _shopcode = value; }
 		}
 		public static byte precision
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _precision; }
+			set { _precision = value; }
 		}
 		public static string serverip
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _serverip; }
+			set { _serverip = value; }
 		}
 		public static string ip
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _ip; }
+			set { _ip = value; }
 		}
 		public static string serverport
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _serverport; }
+			set { _serverport = value; }
 		}
 		public static byte registerflag
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _registerflag; }
+			set { _registerflag = value; }
 		}
 		public static string companyname
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _companyname; }
+			set { _companyname = value; }
 		}
 		public static string goldprecisionF0;
 		public static byte vipbirthday
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _vipbirthday; }
+			set { _vipbirthday = value; }
 		}
 		public static string imagesavepath
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _imagesavepath; }
+			set { _imagesavepath = value; }
 		}
 		public static bool initflag
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _initflag; }
+			set { _initflag = value; }
 		}
 		public static string connectpasswd
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _connectpasswd; }
+			set { _connectpasswd = value; }
 		}
 		public static string verifycode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _verifycode; }
+			set { _verifycode = value; }
 		}
 		public static string registerdate
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _registerdate; }
+			set { _registerdate = value; }
 		}
 		public static int usernumber
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _usernumber; }
+			set { _usernumber = value; }
 		}
 		public static byte saleprecision
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _saleprecision; }
+			set { _saleprecision = value; }
 		}
 		public static string saleprecisionF2
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _saleprecisionF2; }
+			set { _saleprecisionF2 = value; }
 		}
 		public static byte buyprecision
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _buyprecision; }
+			set { _buyprecision = value; }
 		}
 		public static string buyprecisionF2
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _buyprecisionF2; }
+			set { _buyprecisionF2 = value; }
 		}
 		public static byte printsalebill
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _printsalebill; }
+			set { _printsalebill = value; }
 		}
 		public static byte inputpos
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _inputpos; }
+			set { _inputpos = value; }
 		}
 		public static bool autodisplaytip
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _autodisplaytip; }
+			set { _autodisplaytip = value; }
 		}
 		public static byte imagenameformat
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _imagenameformat; }
+			set { _imagenameformat = value; }
 		}
 
 
 		public static byte warehasin
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _warehasin; }
+			set { _warehasin = value; }
 		}
 
 
 		public static int cmdvaliddays
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _cmdvaliddays; }
+			set { _cmdvaliddays = value; }
 		}
 
 
 		public static byte leftweightflag
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _leftweightflag; }
+			set { _leftweightflag = value; }
 		}
 		public static string productno
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _productno; }
+			set { _productno = value; }
 		}
 		public static double validmonth
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0d; }
-			set { }
+			get { return _validmonth; }
+			set { _validmonth = value; }
 		}
 		public static string rundate
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _rundate; }
+			set { _rundate = value; }
 		}
 		public static string managershopcode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _managershopcode; }
+			set { _managershopcode = value; }
 		}
 		public static string LastLoginUser
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _LastLoginUser; }
+			set { _LastLoginUser = value; }
 		}
 		public static string Version
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _Version; }
+			set { _Version = value; }
 		}
 		public static bool netmode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _netmode; }
+			set { _netmode = value; }
 		}
 		public static string dbversion
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _dbversion; }
+			set { _dbversion = value; }
 		}
 
 		public static string dbtype
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _dbtype; }
+			set { _dbtype = value; }
 		}
 		public static int appnumber
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _appnumber; }
+			set { _appnumber = value; }
 		}
 		public static bool autobackup
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _autobackup; }
+			set { _autobackup = value; }
 		}
 		public static string dbbackpath
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _dbbackpath; }
+			set { _dbbackpath = value; }
 		}
 		public static string workmode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _workmode; }
+			set { _workmode = value; }
 		}
 		public static bool bcmode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _bcmode; }
+			set { _bcmode = value; }
 		}
 		public static string jbtime
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _jbtime; }
+			set { _jbtime = value; }
 		}
 		public static string updatepackagename
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _updatepackagename; }
+			set { _updatepackagename = value; }
 		}
 		public static int autocodenum
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _autocodenum; }
+			set { _autocodenum = value; }
 		}
 		public static int weightprecision
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _weightprecision; }
+			set { _weightprecision = value; }
 		}
 		public static string WeightFormat
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _WeightFormat; }
+			set { _WeightFormat = value; }
 		}
 		public static string weightformat
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _weightformat; }
+			set { _weightformat = value; }
 		}
 		public static string localip
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _localip; }
+			set { _localip = value; }
 		}
 		public static string mac
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _mac; }
+			set { _mac = value; }
 		}
 		public static string subnetMask
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _subnetMask; }
+			set { _subnetMask = value; }
 		}
 		public static string BroadcastIP
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _BroadcastIP; }
+			set { _BroadcastIP = value; }
 		}
 		public static string IPGateway
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _IPGateway; }
+			set { _IPGateway = value; }
 		}
 		public static int dbdelmonths
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _dbdelmonths; }
+			set { _dbdelmonths = value; }
 		}
 		public static byte producttype
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _producttype; }
+			set { _producttype = value; }
 		}
 		public static byte displaygoldprice
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _displaygoldprice; }
+			set { _displaygoldprice = value; }
 		}
 		public static string servicedate
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _servicedate; }
+			set { _servicedate = value; }
 		}
 		public static int SalebilldetailPrint
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _SalebilldetailPrint; }
+			set { _SalebilldetailPrint = value; }
 		}
 		public static string fileserverport
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _fileserverport; }
+			set { _fileserverport = value; }
 		}
 		public static int zjunit
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _zjunit; }
+			set { _zjunit = value; }
 		}
 		public static string systemtime
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _systemtime; }
+			set { _systemtime = value; }
 		}
 		public static int Docking
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _Docking; }
+			set { _Docking = value; }
 		}
 		public static int codemode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _codemode; }
+			set { _codemode = value; }
 		}
 		public static bool IsPlaySound
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _IsPlaySound; }
+			set { _IsPlaySound = value; }
 		}
 		public static bool auto2offline
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _auto2offline; }
+			set { _auto2offline = value; }
 		}
 		public static bool limitcode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _limitcode; }
+			set { _limitcode = value; }
 		}
 		public static bool licensemode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _licensemode; }
+			set { _licensemode = value; }
 		}
 		public static string lp
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _lp; }
+			set { _lp = value; }
 		}
 		public static DateTime backupdate
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return default(DateTime); }
-			set { }
+			get { return _backupdate; }
+			set { _backupdate = value; }
 		}
 		public static int backupcycle
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _backupcycle; }
+			set { _backupcycle = value; }
 		}
 		public static DateTime lastonlinetime
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return default(DateTime); }
-			set { }
+			get { return _lastonlinetime; }
+			set { _lastonlinetime = value; }
 		}
 		public static int allowjr
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _allowjr; }
+			set { _allowjr = value; }
 		}
 		public static int shopnetmode
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return 0; }
-			set { }
+			get { return _shopnetmode; }
+			set { _shopnetmode = value; }
 		}
 		public static string dnsname
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return null; }
-			set { }
+			get { return _dnsname; }
+			set { _dnsname = value; }
 		}
 		public static bool autosynctime
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return true; }
-			set { }
+			get { return _autosynctime; }
+			set { _autosynctime = value; }
 		}
+		/// <summary>
+		/// 本机配置文件（每行 名称=值）：本机的地址、端口、打印机、租户等设置
+		/// </summary>
+		public static string LocalConfigFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.Localhost");
 		public const int MaxWeightPrecision = 5;
 		public const int MaxMoneyPrecision = 2;
 		public static string tryusedate;
@@ -586,24 +597,26 @@ namespace SystemConfignamespace
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string MakeWareQr4Url(string warecode)
 		{
-			return null;
+			string host = string.IsNullOrEmpty(dnsname) ? serverip : dnsname;
+			return "http://" + host + ":" + webport + "/ware?shopcode=" + Uri.EscapeDataString(shopcode ?? "") + "&warecode=" + Uri.EscapeDataString(warecode ?? "");
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool IsDockingMdi()
 		{
-			return true;
+			return Docking != 0;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool ShopIsOnlineMode()
 		{
-			return true;
+			return shopnetmode == 1;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void InitQueryShop()
 		{
+			QueryShop = IsManager(shopcode) ? "" : shopcode;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -622,7 +635,7 @@ namespace SystemConfignamespace
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool IsManager(string strshopcode)
 		{
-			return true;
+			return !string.IsNullOrEmpty(strshopcode) && strshopcode == managershopcode;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -647,31 +660,80 @@ namespace SystemConfignamespace
 		public static DataTable GetSmsConfig(out string strErrMsg)
 		{
 			strErrMsg = null;
+			try
+			{
+				return SqlDB.ExecuteDataTable("SELECT account, password FROM smsconfig");
+			}
+			catch (Exception ex)
+			{
+				strErrMsg = ex.Message;
+				Log.Error("SystemConfig", "GetSmsConfig:" + ex.Message);
+			}
 			return null;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void ReadSysConfig4Localhost()
 		{
+			try
+			{
+				foreach (KeyValuePair<string, string> item in ConfigItem.ReadFile(LocalConfigFile))
+				{
+					ConfigItem.Set(typeof(SystemConfig), item.Key, item.Value);
+				}
+			}
+			catch (Exception ex)
+			{
+				Console.WriteLine(ex.Message);
+				Log.Error("SystemConfig", "ReadSysConfig4Localhost:" + ex.Message);
+			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool ReadSysConfig(out string strErrMsg)
 		{
 			strErrMsg = null;
+			try
+			{
+				foreach (DataRow row in SqlDB.ExecuteDataTable("SELECT name, value FROM sysconfig").Rows)
+				{
+					ConfigItem.Set(typeof(SystemConfig), Convert.ToString(row["name"]), Convert.ToString(row["value"]));
+				}
+				saleprecisionF2 = "F" + saleprecision;
+				buyprecisionF2 = "F" + buyprecision;
+			}
+			catch (Exception ex)
+			{
+				strErrMsg = ex.Message;
+				Log.Error("SystemConfig", "ReadSysConfig:" + ex.Message);
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string GetVerInfo(string softver, string dbver)
 		{
-			return null;
+			return "软件版本：" + softver + "  数据库版本：" + dbver;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool UpdateVersion(string softver, string dbver, out string strErrMsg)
 		{
 			strErrMsg = null;
+			try
+			{
+				WriteSysConfigItem("Version", softver);
+				WriteSysConfigItem("dbversion", dbver);
+				Version = softver;
+				dbversion = dbver;
+			}
+			catch (Exception ex)
+			{
+				strErrMsg = ex.Message;
+				Log.Error("SystemConfig", "UpdateVersion:" + ex.Message);
+				return false;
+			}
 			return true;
 		}
 
@@ -683,12 +745,32 @@ namespace SystemConfignamespace
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool UpdateVersion(double version)
 		{
+			string strErrMsg;
+			if (!UpdateVersion(Version, version.ToString(CultureInfo.InvariantCulture), out strErrMsg))
+			{
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool UpdateSoftVersion(string newSoftVersion, string newDbVersion, string strMd5MachineId)
 		{
+			string strErrMsg;
+			try
+			{
+				SqlDB.ExecuteNonQuery("INSERT OR REPLACE INTO sysversion(machineid, softver, dbver, updatetime) VALUES(@p0, @p1, @p2, @p3)",
+					strMd5MachineId, newSoftVersion, newDbVersion, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+			}
+			catch (Exception ex)
+			{
+				Log.Error("SystemConfig", "UpdateSoftVersion:" + ex.Message);
+				return false;
+			}
+			if (!UpdateVersion(newSoftVersion, newDbVersion, out strErrMsg))
+			{
+				return false;
+			}
 			return true;
 		}
 
@@ -696,6 +778,12 @@ namespace SystemConfignamespace
 		public static bool DoCmd(string cmdclass, string cmdparam, out string strErrMsg)
 		{
 			strErrMsg = null;
+			string strResult;
+			if (!new RemoteObjectCall.RemoteClass().ClassCall(cmdclass, cmdparam, "", out strResult))
+			{
+				strErrMsg = strResult;
+				return false;
+			}
 			return true;
 		}
 
@@ -703,6 +791,20 @@ namespace SystemConfignamespace
 		public static string GetConfigItemValue4Localhost(string name, out string strErrMsg)
 		{
 			strErrMsg = null;
+			try
+			{
+				string value;
+				if (ConfigItem.ReadFile(LocalConfigFile).TryGetValue(name, out value))
+				{
+					return value;
+				}
+				strErrMsg = "本机配置文件没有此项：" + name;
+			}
+			catch (Exception ex)
+			{
+				strErrMsg = ex.Message;
+				Log.Error("SystemConfig", "GetConfigItemValue4Localhost:" + ex.Message);
+			}
 			return null;
 		}
 
@@ -710,59 +812,129 @@ namespace SystemConfignamespace
 		public static bool WriteConfigItemValue4Localhost(string strConfigInfo, out string strErrMsg)
 		{
 			strErrMsg = null;
+			try
+			{
+				Dictionary<string, string> items = ConfigItem.Parse(strConfigInfo);
+				ConfigItem.SetAll(typeof(SystemConfig), items);
+				ConfigItem.WriteFile(LocalConfigFile, items);
+			}
+			catch (Exception ex)
+			{
+				strErrMsg = ex.Message;
+				Log.Error("SystemConfig", "WriteConfigItemValue4Localhost:" + ex.Message);
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void ReadSaaSConfig()
 		{
+			try
+			{
+				Dictionary<string, string> items = ConfigItem.ReadFile(LocalConfigFile);
+				foreach (string name in new string[] { "tid", "secretkey", "guid4uuid" })
+				{
+					if (items.ContainsKey(name))
+					{
+						ConfigItem.Set(typeof(SystemConfig), name, items[name]);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				Log.Error("SystemConfig", "ReadSaaSConfig:" + ex.Message);
+			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool WriteSaaSConfig(string tenantid)
 		{
+			string strErrMsg;
+			if (!WriteConfigItemValue4Localhost("tid=" + tenantid, out strErrMsg))
+			{
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool WriteTenantConfig(string strConfigInfo)
 		{
+			string strErrMsg;
+			if (!WriteConfigItemValue4Localhost(strConfigInfo, out strErrMsg))
+			{
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void InitImageSavePath()
 		{
+			if (string.IsNullOrEmpty(imagesavepath))
+			{
+				imagesavepath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images");
+			}
+			Directory.CreateDirectory(imagesavepath);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string ImageSavePath()
 		{
-			return null;
+			InitImageSavePath();
+			return imagesavepath;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string eSalebillPicPath()
 		{
-			return null;
+			string path = Path.Combine(ImageSavePath(), "eSalebill");
+			Directory.CreateDirectory(path);
+			return path;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string ImageSavePath(string tenantid)
 		{
-			return null;
+			if (IsSamePicPath || string.IsNullOrEmpty(tenantid))
+			{
+				return ImageSavePath();
+			}
+			string path = Path.Combine(ImageSavePath(), tenantid);
+			Directory.CreateDirectory(path);
+			return path;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool SendUpCmd(string cmdclass, string cmdparam, out string strOutMsg)
 		{
 			strOutMsg = null;
+			UpCmdLogicLayer.TempCmd tempCmd = new UpCmdLogicLayer.TempCmd();
+			bool ret = tempCmd.SendUpCmd(cmdclass, cmdparam, "");
+			strOutMsg = tempCmd.OutParameter;
+			if (!ret)
+			{
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string GetDbLastVer()
 		{
+			try
+			{
+				object ver = SqlDB.ExecuteScalar("SELECT value FROM sysconfig WHERE name = 'dbversion'");
+				if (ver != null && !(ver is DBNull))
+				{
+					return ver.ToString();
+				}
+			}
+			catch (Exception ex)
+			{
+				Log.Error("SystemConfig", "GetDbLastVer:" + ex.Message);
+			}
 			return null;
 		}
 
@@ -770,72 +942,134 @@ namespace SystemConfignamespace
 		public static bool GetNetConfig(out string strOutMsg)
 		{
 			strOutMsg = null;
-			return true;
+			try
+			{
+				string strErrMsg;
+				string wanted = GetConfigItemValue4Localhost("localip", out strErrMsg);
+				foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+				{
+					IPInterfaceProperties props = nic.GetIPProperties();
+					foreach (UnicastIPAddressInformation addr in props.UnicastAddresses)
+					{
+						if (addr.Address.AddressFamily != AddressFamily.InterNetwork
+							|| (string.IsNullOrEmpty(wanted) ? nic.NetworkInterfaceType == NetworkInterfaceType.Loopback : addr.Address.ToString() != wanted))
+						{
+							continue;
+						}
+						byte[] ipBytes = addr.Address.GetAddressBytes();
+						byte[] maskBytes = (addr.IPv4Mask ?? IPAddress.Broadcast).GetAddressBytes();
+						byte[] broadcastBytes = new byte[4];
+						for (int i = 0; i < 4; i++)
+						{
+							broadcastBytes[i] = (byte)(ipBytes[i] | ~maskBytes[i]);
+						}
+						localip = addr.Address.ToString();
+						mac = nic.GetPhysicalAddress().ToString();
+						subnetMask = new IPAddress(maskBytes).ToString();
+						BroadcastIP = new IPAddress(broadcastBytes).ToString();
+						IPGateway = "";
+						foreach (GatewayIPAddressInformation gateway in props.GatewayAddresses)
+						{
+							if (gateway.Address.AddressFamily == AddressFamily.InterNetwork)
+							{
+								IPGateway = gateway.Address.ToString();
+								break;
+							}
+						}
+						strOutMsg = localip + " " + subnetMask + " " + BroadcastIP + " " + IPGateway + " " + mac;
+						return true;
+					}
+				}
+				strOutMsg = "找不到网卡：" + (string.IsNullOrEmpty(wanted) ? "IPv4" : wanted);
+			}
+			catch (Exception ex)
+			{
+				strOutMsg = ex.Message;
+				Log.Error("SystemConfig", "GetNetConfig:" + ex.Message);
+			}
+			return false;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string ToMoney4Yuan(double money, string precision = "F2")
 		{
-			return null;
+			int digits;
+			if (string.IsNullOrEmpty(precision) || !int.TryParse(precision.Substring(1), out digits) || digits > MaxMoneyPrecision)
+			{
+				digits = MaxMoneyPrecision;
+			}
+			return Round(money, digits).ToString(string.IsNullOrEmpty(precision) ? "F2" : precision, CultureInfo.InvariantCulture);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string ToSale(double saleprice)
 		{
-			return null;
+			return Round(saleprice, saleprecision).ToString("F" + saleprecision, CultureInfo.InvariantCulture);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string ToCost(double costprice)
 		{
-			return null;
+			return Round(costprice, buyprecision).ToString("F" + buyprecision, CultureInfo.InvariantCulture);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static double ToSale2(double saleprice)
 		{
-			return 0d;
+			return (double)Round(saleprice, saleprecision);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static int ToInt4L5I(double fnum)
 		{
-			return 0;
+			return (int)Round(fnum, 0);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static double ToCost2(double costprice)
 		{
-			return 0d;
+			return (double)Round(costprice, buyprecision);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void ToMoney4Yuan(ref double money)
 		{
+			money = (double)Round(money, Math.Min(MoneyPrecision, MaxMoneyPrecision));
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string ToWeightPrecision(string weight)
 		{
-			return null;
+			double dweight;
+			if (!double.TryParse(weight, NumberStyles.Float, CultureInfo.InvariantCulture, out dweight))
+			{
+				return weight;
+			}
+			return ToWeightPrecision(dweight);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string ToWeightPrecision(double dweight)
 		{
-			return null;
+			int digits = Math.Max(0, Math.Min(weightprecision, MaxWeightPrecision));
+			return Round(dweight, digits).ToString("F" + digits, CultureInfo.InvariantCulture);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static double ToMaxWeightPrecision(double dweight)
 		{
-			return 0d;
+			return (double)Round(dweight, MaxWeightPrecision);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static string ToMaxWeightPrecision(string strWeight)
 		{
-			return null;
+			double dweight;
+			if (!double.TryParse(strWeight, NumberStyles.Float, CultureInfo.InvariantCulture, out dweight))
+			{
+				return strWeight;
+			}
+			return Round(dweight, MaxWeightPrecision).ToString("F" + MaxWeightPrecision, CultureInfo.InvariantCulture);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -889,41 +1123,90 @@ namespace SystemConfignamespace
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool autobackdb4sql()
 		{
+			if (!autobackdb4sqlV2(true))
+			{
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool autobackdb4sqlV2(bool isFullBackup = true)
 		{
+			if (!BackupDb(dbbackpath))
+			{
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool autoClearData()
 		{
+			try
+			{
+				if (dbdelmonths <= 0)
+				{
+					return true;
+				}
+				string before = DateTime.Now.AddMonths(-dbdelmonths).ToString("yyyy-MM-dd HH:mm:ss");
+				string tables = Convert.ToString(SqlDB.ExecuteScalar("SELECT value FROM sysconfig WHERE name = 'cleartables'"));
+				foreach (string item in tables.Split(new char[] { ',', ';', ' ' }, StringSplitOptions.RemoveEmptyEntries))
+				{
+					string[] names = item.Split(':');
+					if (names.Length != 2 || !IsSqlName(names[0]) || !IsSqlName(names[1]))
+					{
+						Log.Error("SystemConfig", "autoClearData: cleartables 的项应为 表名:日期列名：" + item);
+						return false;
+					}
+					SqlDB.ExecuteNonQuery("DELETE FROM " + names[0] + " WHERE " + names[1] + " < @p0", before);
+				}
+			}
+			catch (Exception ex)
+			{
+				Log.Error("SystemConfig", "autoClearData:" + ex.Message);
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool autoBackupSqlServer2008()
 		{
+			if (!BackupDb(dbbackpath))
+			{
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool AutoClearHistoryData()
 		{
+			if (!autoClearData())
+			{
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void AutoBackupData()
 		{
+			if (!autobackup || DateTime.Now < backupdate.AddDays(backupcycle))
+			{
+				return;
+			}
+			autobackdb4sqlV2(true);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool ForceBackupDb()
 		{
+			if (!BackupDb(dbbackpath))
+			{
+				return false;
+			}
 			return true;
 		}
 
@@ -931,6 +1214,11 @@ namespace SystemConfignamespace
 		public static bool SetConfigInfoLocal(string strMethodParam, out string strOutMsg)
 		{
 			strOutMsg = null;
+			if (!WriteConfigItemValue4Localhost(strMethodParam, out strOutMsg))
+			{
+				return false;
+			}
+			ReadSysConfig4Localhost();
 			return true;
 		}
 
@@ -938,12 +1226,75 @@ namespace SystemConfignamespace
 		public static bool SaveWarecode(string warecode, out string strOutMsg)
 		{
 			strOutMsg = null;
+			try
+			{
+				WriteSysConfigItem("autowarecode", warecode);
+				autowarecode = warecode;
+			}
+			catch (Exception ex)
+			{
+				strOutMsg = ex.Message;
+				Log.Error("SystemConfig", "SaveWarecode:" + ex.Message);
+				return false;
+			}
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool autoBackupDb(string dbDirty)
 		{
+			if (!BackupDb(string.IsNullOrEmpty(dbDirty) ? dbbackpath : dbDirty))
+			{
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// 四舍五入（中点远离零），按十进制数计算，免去二进制小数的误差
+		/// </summary>
+		private static decimal Round(double value, int digits)
+		{
+			return Math.Round((decimal)value, Math.Max(0, Math.Min(digits, 28)), MidpointRounding.AwayFromZero);
+		}
+
+		/// <summary>
+		/// 写入数据库设置表的一项
+		/// </summary>
+		private static void WriteSysConfigItem(string name, string value)
+		{
+			SqlDB.ExecuteNonQuery("INSERT OR REPLACE INTO sysconfig(name, value) VALUES(@p0, @p1)", name, value);
+		}
+
+		private static bool IsSqlName(string name)
+		{
+			return Regex.IsMatch(name, "^[A-Za-z_][A-Za-z0-9_]*$");
+		}
+
+		/// <summary>
+		/// 备份数据库：SQLite 文件的一致副本（VACUUM INTO）写到 dir 下（空则为程序目录的 dbbackup），并记下备份时间
+		/// </summary>
+		private static bool BackupDb(string dir)
+		{
+			try
+			{
+				if (string.IsNullOrEmpty(dir))
+				{
+					dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dbbackup");
+				}
+				Directory.CreateDirectory(dir);
+				DateTime now = DateTime.Now;
+				string file = Path.Combine(Path.GetFullPath(dir), Path.GetFileNameWithoutExtension(SqlDB.DbPath) + "_" + now.ToString("yyyyMMddHHmmssfff") + ".db");
+				SqlDB.ExecuteNonQuery("VACUUM INTO @p0", file);
+				WriteSysConfigItem("backupdate", now.ToString("yyyy-MM-dd HH:mm:ss"));
+				backupdate = now;
+			}
+			catch (Exception ex)
+			{
+				Console.WriteLine(ex.Message);
+				Log.Error("SystemConfig", "BackupDb:" + ex.Message);
+				return false;
+			}
 			return true;
 		}
 

@@ -2,9 +2,55 @@
 
 
 -- 系统设置（SystemConfig）
+-- 设置表：每行一项，name 是 SystemConfig（或 SoftFuncConfig）的同名成员，ReadSysConfig（GetFuncConfig）读入
+CREATE TABLE IF NOT EXISTS sysconfig (
+    name  TEXT PRIMARY KEY,
+    value TEXT
+);
+INSERT OR IGNORE INTO sysconfig (name, value) VALUES
+    ('shopcode', '001'),
+    ('managershopcode', '000'),
+    ('companyname', ''),
+    ('unittype', '克'),
+    ('precision', '2'),
+    ('saleprecision', '2'),
+    ('buyprecision', '2'),
+    ('weightprecision', '3'),
+    ('MoneyPrecision', '2'),
+    ('cmdvaliddays', '7'),
+    ('shopnetmode', '1'),
+    ('Docking', '0'),
+    ('webport', '8080'),
+    ('dnsname', ''),
+    ('autowarecode', ''),
+    ('Version', '1.0'),
+    ('dbversion', '1.0'),
+    ('autobackup', '1'),
+    ('dbbackpath', ''),
+    ('backupcycle', '1'),
+    ('backupdate', ''),
+    ('dbdelmonths', '12'),
+    -- 清理旧数据的表：逗号分隔的 表名:日期列名（日期为 yyyy-MM-dd HH:mm:ss 文本），早于 dbdelmonths 个月的行被删去
+    ('cleartables', ''),
+    ('AllowjrEnable', '1'),
+    ('WareInDbEnable', '1'),
+    ('SaleDataEnable', '1'),
+    ('WareOrder', '1');
+-- 各机器的软件与数据库版本（UpdateSoftVersion 写入）
+CREATE TABLE IF NOT EXISTS sysversion (
+    machineid  TEXT PRIMARY KEY,
+    softver    TEXT,
+    dbver      TEXT,
+    updatetime TEXT
+);
 
 
 -- 短信（发送队列、历史、短信设置）
+-- 短信设置：短信网关的账号与密码（SystemConfig.GetSmsConfig）
+CREATE TABLE IF NOT EXISTS smsconfig (
+    account  TEXT NOT NULL,
+    password TEXT NOT NULL
+);
 
 
 -- 指令（下发、上报、心跳）

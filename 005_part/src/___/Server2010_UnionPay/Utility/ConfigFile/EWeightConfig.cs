@@ -1,4 +1,8 @@
+using System;
+using System.IO;
 using System.IO.Ports;
+using System.Xml;
+using Utility;
 using System.Runtime.CompilerServices;
 
 namespace SystemConfignamespace
@@ -15,6 +19,11 @@ namespace SystemConfignamespace
         }
 
         public static bool InitConfig;
+
+        /// <summary>
+        /// 电子称的 XML 配置文件（程序目录下的 EWeightConfig.xml），根元素下每个子元素是一个同名属性的值
+        /// </summary>
+        public static string ConfigFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EWeightConfig.xml");
 
         private static string portName;
 
@@ -49,11 +58,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return portName;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                portName = value;
             }
         }
 
@@ -62,11 +72,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return baudRate;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                baudRate = value;
 			}
 		}
 		/// <summary>
@@ -77,11 +88,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return dataBit;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                dataBit = value;
 			}
 		}
 		/// <summary>
@@ -92,11 +104,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(Parity);
+                return parity;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                parity = value;
 			}
 		}
 		/// <summary>
@@ -107,11 +120,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return stopBits;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                stopBits = value;
 			}
 		}
 
@@ -123,11 +137,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return eweightOutMode;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                eweightOutMode = value;
 			}
 		}
 
@@ -139,11 +154,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return preCtrl;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                preCtrl = value;
 			}
 		}
 		/// <summary>
@@ -154,11 +170,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return handCtrl;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                handCtrl = value;
 			}
 		}
 
@@ -170,11 +187,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return cmdCtrl;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                cmdCtrl = value;
 			}
 		}
 
@@ -186,11 +204,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return lastCtrl;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                lastCtrl = value;
 			}
 		}
 
@@ -202,11 +221,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				return enterChar;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                enterChar = value;
 			}
 		}
 
@@ -218,11 +238,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return samplingPeriod;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                samplingPeriod = value;
 			}
 		}
 
@@ -231,30 +252,56 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return 0;
+                return weightPrecision;
 			}
             [MethodImpl(MethodImplOptions.NoInlining)]
 			set
             {
+                weightPrecision = value;
 			}
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public static WeighterType GetWeightType()
 		{
-            return default(WeighterType);
+            return GetWeightType(EweightOutMode);
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public static WeighterType GetWeightType(int eweightOutMode)
 		{
-            return default(WeighterType);
+            // 命令模式（3）是问一次答一次的日本电子称，连续与手动模式是中国电子称
+            return eweightOutMode == 3 ? WeighterType.JapanWeighter : WeighterType.ChinaWeighter;
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool ReadeWeighterConfig(bool bRefreshConfig, out string strOutMsg)
 		{
 			strOutMsg = null;
+			if (InitConfig && !bRefreshConfig)
+			{
+				return true;
+			}
+			try
+			{
+				XmlDocument doc = new XmlDocument();
+				doc.Load(ConfigFile);
+				foreach (XmlNode node in doc.DocumentElement.ChildNodes)
+				{
+					if (node is XmlElement && !ConfigItem.Set(typeof(EWeightConfig), node.Name, node.InnerText.Trim()))
+					{
+						strOutMsg = "电子称配置没有此项：" + node.Name;
+						return false;
+					}
+				}
+				InitConfig = true;
+			}
+			catch (Exception ex)
+			{
+				strOutMsg = ex.Message;
+				Log.Error("EWeightConfig", "ReadeWeighterConfig:" + ex.Message);
+				return false;
+			}
 			return true;
 		}
 	}

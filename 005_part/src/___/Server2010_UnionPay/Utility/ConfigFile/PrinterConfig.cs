@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using Utility;
 
 namespace SystemConfignamespace
 {
@@ -18,11 +21,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return defaultPrintName;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                defaultPrintName = value;
             }
         }
         
@@ -31,11 +35,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return labelPrinterName;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                labelPrinterName = value;
             }
         }
         
@@ -44,11 +49,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return salePrinterName;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                salePrinterName = value;
             }
         }
         
@@ -57,20 +63,37 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return reportPrinterName;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                reportPrinterName = value;
             }
         }
 
         /// <summary>
         /// 读取打印配置选项。
+        /// 本机配置文件里的 DefaultPrintName、LabelPrinterName、SalePrinterName、ReportPrinterName；没有单独设置的用缺省打印机
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool ReadPrinterNameConfig()
         {
+            try
+            {
+                foreach (KeyValuePair<string, string> item in ConfigItem.ReadFile(SystemConfig.LocalConfigFile))
+                {
+                    ConfigItem.Set(typeof(PrinterConfig), item.Key, item.Value);
+                }
+                if (string.IsNullOrEmpty(LabelPrinterName)) LabelPrinterName = DefaultPrintName;
+                if (string.IsNullOrEmpty(SalePrinterName)) SalePrinterName = DefaultPrintName;
+                if (string.IsNullOrEmpty(ReportPrinterName)) ReportPrinterName = DefaultPrintName;
+            }
+            catch (Exception ex)
+            {
+                Log.Error("PrinterConfig", "ReadPrinterNameConfig:" + ex.Message);
+                return false;
+            }
             return true;
         }
     }

@@ -1,4 +1,8 @@
+using System;
+using System.Data;
 using System.Runtime.CompilerServices;
+using Database;
+using Utility;
 
 namespace SystemConfignamespace
 {
@@ -21,11 +25,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return allowjrEnable;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                allowjrEnable = value;
             }
         }
         public static bool WareInDbEnable
@@ -33,11 +38,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return wareInDbEnable;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                wareInDbEnable = value;
             }
         }
         public static bool SaleDataEnable
@@ -45,11 +51,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return saleDataEnable;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                saleDataEnable = value;
             }
         }
         public static bool WareOrder
@@ -57,11 +64,12 @@ namespace SystemConfignamespace
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return wareOrder;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                wareOrder = value;
             }
         }
 
@@ -69,6 +77,20 @@ namespace SystemConfignamespace
         public static bool GetFuncConfig(out string strOutMsg)
         {
             strOutMsg = null;
+            try
+            {
+                // 数据库设置表里与本类属性同名的行
+                foreach (DataRow row in SqlDB.ExecuteDataTable("SELECT name, value FROM sysconfig").Rows)
+                {
+                    ConfigItem.Set(typeof(SoftFuncConfig), Convert.ToString(row["name"]), Convert.ToString(row["value"]));
+                }
+            }
+            catch (Exception ex)
+            {
+                strOutMsg = ex.Message;
+                Log.Error("SoftFuncConfig", "GetFuncConfig:" + ex.Message);
+                return false;
+            }
             return true;
         }
     }
