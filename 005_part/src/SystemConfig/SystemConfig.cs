@@ -647,6 +647,15 @@ namespace SystemConfignamespace
 		public static DataTable GetSmsConfig(out string strErrMsg)
 		{
 			strErrMsg = null;
+			try
+			{
+				return Database.SqlDB.ExecuteDataTable("SELECT account, password FROM SmsConfig");
+			}
+			catch (Exception ex)
+			{
+				strErrMsg = ex.Message;
+				Utility.Log.Error("SystemConfig", "GetSmsConfig:" + ex.Message);
+			}
 			return null;
 		}
 
