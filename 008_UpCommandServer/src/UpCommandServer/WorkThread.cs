@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using System.Threading;
 
 using Utility;
 
@@ -15,6 +16,7 @@ namespace UpCommandServer
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void run()
         {
+            new SmsSendThread().start(ThreadPriority.BelowNormal, true);
             new UpCmdConsoleApp().main(startArgs, System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "config.UpCommandServer"));
         }
     }
