@@ -46,11 +46,9 @@ CREATE TABLE IF NOT EXISTS sysversion (
 
 
 -- 短信（发送队列、历史、短信设置）
--- 短信设置：短信网关的账号与密码（SystemConfig.GetSmsConfig）
-CREATE TABLE IF NOT EXISTS smsconfig (
-    account  TEXT NOT NULL,
-    password TEXT NOT NULL
-);
+CREATE TABLE IF NOT EXISTS SmsConfig (account TEXT NOT NULL, password TEXT NOT NULL);
+CREATE TABLE IF NOT EXISTS SmsQueue (id INTEGER PRIMARY KEY AUTOINCREMENT, userid INTEGER NOT NULL DEFAULT 0, mobile TEXT NOT NULL, content TEXT NOT NULL, addtime TEXT DEFAULT CURRENT_TIMESTAMP, sendflag INTEGER NOT NULL DEFAULT 0, sendtime TEXT);
+CREATE TABLE IF NOT EXISTS SmsHistory (id INTEGER PRIMARY KEY AUTOINCREMENT, smsid INTEGER NOT NULL, mobile TEXT, content TEXT, sendtime TEXT DEFAULT CURRENT_TIMESTAMP, success INTEGER NOT NULL, result TEXT);
 
 
 -- 指令（下发、上报、心跳）
