@@ -35,6 +35,9 @@ namespace Bootstrap
 			
 			HostFactory.Run(x =>
 			{
+				x.SetServiceName("QuartzSchedulerServer");
+				x.Service<QuartzSchedulerServer.ServiceRunner>();
+				x.EnablePauseAndContinue();
 			});
 		}
 	}

@@ -1,3 +1,6 @@
+using System;
+using System.ServiceProcess;
+using System.Threading.Tasks;
 using log4net;
 
 using Quartz;
@@ -8,8 +11,23 @@ namespace QuartzSchedulerServer
     {
         readonly ILog _logger = LogManager.GetLogger(Utility.CommonFuns.GetApplicationName());
 
-        public void Execute(IJobExecutionContext context)
+        public async Task Execute(IJobExecutionContext context)
         {
+            string name = context.MergedJobDataMap.GetString("ServiceName");
+            try
+            {
+                using (ServiceController service = new ServiceController(name))
+                {
+                    service.Stop();
+                    service.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromMinutes(1));
+                    service.Start();
+                }
+                _logger.Info("service " + name + " restarted");
+            }
+            catch (Exception ex)
+            {
+                _logger.Error("service " + name + " restart failed", ex);
+            }
         }
     }
 }

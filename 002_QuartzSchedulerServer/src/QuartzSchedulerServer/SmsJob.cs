@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using log4net;
 
 using Quartz;
@@ -9,8 +10,10 @@ namespace QuartzSchedulerServer
     {
         readonly ILog _logger = LogManager.GetLogger(Utility.CommonFuns.GetApplicationName());
 
-        public void Execute(IJobExecutionContext context)
+        public async Task Execute(IJobExecutionContext context)
         {
+            _logger.Info("sms send pass");
+            new UpCommandServer.SmsSendThread().SmsSendRecord();
         }
     }
 }

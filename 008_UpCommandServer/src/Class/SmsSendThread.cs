@@ -17,7 +17,7 @@ namespace UpCommandServer
         {
         }
 
-        private void SmsSendRecord()
+        public void SmsSendRecord()
         {
         }
 
