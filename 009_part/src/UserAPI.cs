@@ -13,7 +13,14 @@ namespace Win32API
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string GetMD5(string sDataIn) { return null; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string FileMD5Value(string filepath) { return null; }
+        public static string FileMD5Value(string filepath)
+        {
+            using (MD5 md5 = MD5.Create())
+            using (System.IO.FileStream fs = System.IO.File.OpenRead(filepath))
+            {
+                return System.BitConverter.ToString(md5.ComputeHash(fs)).Replace("-", "").ToLower();
+            }
+        }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool getwarename(out string szOut, out string userkey) { szOut = null; userkey = null; return true; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

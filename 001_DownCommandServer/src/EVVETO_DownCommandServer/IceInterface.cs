@@ -4,6 +4,9 @@
 namespace DownCommandServer
 {
     using System.Diagnostics;
+    using System.Linq;
+    using System.Xml.Linq;
+    using UpCmdLogicLayer;
 
     /// <summary>
     /// 命令下达服务接口
@@ -21,7 +24,11 @@ namespace DownCommandServer
 		{
             //Trace
             Trace.l(string.Format("TcpHeart({0},{1})", Client.strMn, Client.strSn), Trace.RType.eInfo, Trace.LType.eCom);
-            strServerInfo = "";
+            DownCmd dc = new DownCmd();
+            bool ret = dc.TcpHeart(Q(Client.strMn), Q(Client.strSn));
+            strServerInfo = dc.OutParameter;
+            if (!ret)
+                return false;
 			return true;
 		}
 
@@ -37,6 +44,11 @@ namespace DownCommandServer
             //Trace
             Trace.l(string.Format("GetCommand({0},{1})", Client.strMn, Client.strSn), Trace.RType.eInfo, Trace.LType.eCom);
             CmdList = null;
+            DownCmd dc = new DownCmd();
+            if (!dc.GetCmd(Q(Client.strMn), Q(Client.strSn)))
+                return false;
+            CmdList = XElement.Parse(dc.OutParameter).Elements("cmd")
+                .Select(c => new UpDownCommandModule.COMMANDINFO((long)c.Attribute("id"), (string)c.Attribute("cmdclass"), (string)c.Attribute("cmdparam"))).ToArray();
 			return true;
 		}
 
@@ -51,6 +63,8 @@ namespace DownCommandServer
 		{
             //Trace
             Trace.l(string.Format("GetCommandAck({0},{1})", Client.strMn, Client.strSn), Trace.RType.eInfo, Trace.LType.eCom);
+            if (CmdAckList.Length > 0 && !new DownCmd().GetCmdAck(Q(Client.strMn), Q(Client.strSn), CmdAckList.Max(a => a.Id).ToString()))
+                return false;
 			return true;
 		}
 
@@ -65,7 +79,21 @@ namespace DownCommandServer
 		{
             //Trace
             Trace.l(string.Format("ExecuteCommandAck({0},{1})", Client.strMn, Client.strSn), Trace.RType.eInfo, Trace.LType.eCom);
+            DownCmd dc = new DownCmd();
+            bool ret = true;
+            foreach (UpDownCommandModule.COMMANDACK ack in CmddAckList)
+                ret &= dc.ExecCmdAck(Q(Client.strMn), ack.Id.ToString(), ack.nErrNo == 0 ? 1 : 0, Q(ack.strErrMsg), 2);
+            if (!ret)
+                return false;
             return true;
+        }
+
+        /// <summary>
+        /// DownCmd 把字符串写进 SQL，单引号要成对（同远程类调用的 ClassCallReplacePar）
+        /// </summary>
+        private static string Q(string s)
+        {
+            return (s ?? "").Replace("'", "''");
         }
     }
 }

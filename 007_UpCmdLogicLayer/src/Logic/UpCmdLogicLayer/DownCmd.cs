@@ -1,4 +1,9 @@
 using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Xml.Linq;
+using Database;
 using Utility;
 
 namespace UpCmdLogicLayer
@@ -8,6 +13,10 @@ namespace UpCmdLogicLayer
     /// </summary>
     public class DownCmd
     {
+        /// <summary>在线判断：最近一次心跳距今不超过的秒数</summary>
+        public static int OnlineSeconds = 90;
+
+        private const string CmdSelect = "SELECT id, guid, cmdclass, cmdparam, sender FROM DownCmd WHERE ";
        
         private string _outParameter = String.Empty;
         public string OutParameter
@@ -25,6 +34,18 @@ namespace UpCmdLogicLayer
         /// <param name="recvshopcode">接收者（目前为SC证书）</param>
         public bool WriteDownCmd4Shop(string cmdclass, string cmdparam, string sendshopcode,string recvshopcode,int cmdtype=2, string guid = "")
         {
+            try
+            {
+                if (string.IsNullOrEmpty(guid))
+                    guid = Guid.NewGuid().ToString("N");
+                SqlDB.ExecuteNonQuery(string.Format("INSERT INTO DownCmd (guid, cmdclass, cmdparam, sender, receiver, cmdtype, cmddirect, state, createtime) VALUES ('{0}', '{1}', '{2}', '{3}', '{4}', {5}, 2, 0, '{6}')",
+                    guid, cmdclass, cmdparam, sendshopcode, recvshopcode, cmdtype, Time(DateTime.Now)));
+                OutParameter = guid;
+            }
+            catch (Exception ex)
+            {
+                return Fail("WriteDownCmd4Shop", ex.Message);
+            }
             return true;
         }
 
@@ -39,6 +60,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool SendDownCmd(string cmdclass, string cmdparam, string sendshopcode,string recvshopcode,int cmdtype=2 )
         {
+            if (!SendDownCmd(cmdclass, cmdparam, sendshopcode, recvshopcode, cmdtype, ""))
+                return false;
             return true;
         }
           /// <summary>
@@ -52,6 +75,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool SendDownCmd(string cmdclass, string cmdparam, string sendshopcode, string recvshopcode, int cmdtype = 2, string guid = "")
         {
+            if (!WriteDownCmd4Shop(cmdclass, cmdparam, sendshopcode, recvshopcode, cmdtype, guid))
+                return false;
             return true;
         }
         #region 重新整装的关键数据补偿指令
@@ -62,6 +87,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool ReSyncCmd(string guid,string shopcode)
         {
+            if (!Update("ReSyncCmd", string.Format("UPDATE DownCmd SET state=0 WHERE guid='{0}' AND receiver='{1}'", guid, shopcode)))
+                return false;
             return true;
         }
         #endregion
@@ -74,6 +101,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool GetCmdByGuid(string guid)
         {
+            if (!Query("GetCmdByGuid", string.Format("guid='{0}'", guid)))
+                return false;
             return true;
         }
         #endregion
@@ -84,6 +113,15 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool TcpHeart(string shopcode,string machinecode)
         {
+            try
+            {
+                SqlDB.ExecuteNonQuery(string.Format("INSERT OR REPLACE INTO ShopHeart (shopcode, machinecode, hearttime) VALUES ('{0}', '{1}', '{2}')", shopcode, machinecode, Time(DateTime.Now)));
+                OutParameter = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            }
+            catch (Exception ex)
+            {
+                return Fail("TcpHeart", ex.Message);
+            }
             return true;
         }
         /// <summary>
@@ -93,6 +131,17 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool ShopIsOnline(string shopcode, string machinecode)
         {
+            try
+            {
+                OutParameter = Convert.ToInt64(SqlDB.ExecuteScalar(string.Format("SELECT COUNT(*) FROM ShopHeart WHERE shopcode='{0}' AND ('{1}'='' OR machinecode='{1}') AND hearttime>='{2}'",
+                    shopcode, machinecode, Time(DateTime.Now.AddSeconds(-OnlineSeconds))))) > 0 ? "1" : "0";
+            }
+            catch (Exception ex)
+            {
+                return Fail("ShopIsOnline", ex.Message);
+            }
+            if (OutParameter == "0")
+                return false;
             return true;
         }
 
@@ -103,6 +152,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool GetCmd(string shopcode, string machinecode)
         {
+            if (!Query("GetCmd", string.Format("receiver='{0}' AND cmddirect=2 AND cmdtype=2 AND state=0", shopcode)))
+                return false;
             return true;
         }
 
@@ -114,6 +165,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool GetCmdByManager(string shopcode, string machinecode)
         {
+            if (!Query("GetCmdByManager", string.Format("receiver='{0}' AND cmddirect=2 AND cmdtype=1 AND state=0", shopcode)))
+                return false;
             return true;
         }
 
@@ -124,6 +177,9 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool GetCmdAck(string shopcode, string lastid)
         {
+            if (!Update("GetCmdAck", string.Format("UPDATE DownCmd SET state=1, gettime='{2}' WHERE receiver='{0}' AND cmddirect=2 AND state=0 AND id<=CAST('{1}' AS INTEGER)",
+                shopcode, lastid, Time(DateTime.Now))))
+                return false;
             return true;
         }
 
@@ -134,6 +190,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool GetCmdAck(string shopcode,string machinecode, string lastid)
         {
+            if (!GetCmdAck(shopcode, lastid))
+                return false;
             return true;
         }
 
@@ -148,7 +206,61 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool ExecCmdAck(string shopcode, string lastid, int okflag, string failmsg, int cmddirect)
         {
+            if (!Update("ExecCmdAck", string.Format("UPDATE DownCmd SET state={2}, failmsg='{3}', exectime='{4}' WHERE receiver='{0}' AND cmddirect={5} AND id=CAST('{1}' AS INTEGER)",
+                shopcode, lastid, okflag == 0 ? 3 : 2, failmsg, Time(DateTime.Now), cmddirect)))
+                return false;
             return true;
+        }
+
+        /// <summary>
+        /// 指令的 XML：&lt;cmds&gt;&lt;cmd id guid cmdclass cmdparam sender/&gt;&lt;/cmds&gt;，TempCmd.PutDownCmd 收取同样的格式
+        /// </summary>
+        internal static string CmdXml(DataTable dt)
+        {
+            return new XElement("cmds", dt.Rows.Cast<DataRow>().Select(r => new XElement("cmd",
+                dt.Columns.Cast<DataColumn>().Select(c => new XAttribute(c.ColumnName, r[c]))))).ToString(SaveOptions.DisableFormatting);
+        }
+
+        internal static string Time(DateTime t)
+        {
+            return t.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+        }
+
+        private bool Query(string method, string where)
+        {
+            try
+            {
+                OutParameter = CmdXml(SqlDB.ExecuteDataTable(CmdSelect + where + " ORDER BY id"));
+            }
+            catch (Exception ex)
+            {
+                return Fail(method, ex.Message);
+            }
+            return true;
+        }
+
+        /// <summary>更新指令状态，一条也没有时失败（指令不存在或不属于该门店）</summary>
+        private bool Update(string method, string sql)
+        {
+            try
+            {
+                int n = SqlDB.ExecuteNonQuery(sql);
+                OutParameter = n.ToString();
+                if (n == 0)
+                    return Fail(method, "指令不存在或不属于该门店");
+            }
+            catch (Exception ex)
+            {
+                return Fail(method, ex.Message);
+            }
+            return true;
+        }
+
+        private bool Fail(string method, string msg)
+        {
+            OutParameter = msg;
+            Log.Error("DownCmd", method + ":" + msg);
+            return false;
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Xml.Linq;
+using SystemConfignamespace;
 using Utility;
 using Database;
 using RemoteClassAgent;
@@ -10,6 +12,9 @@ namespace UpCmdLogicLayer
     /// </summary>
     public class TempCmd
     {
+        /// <summary>未同步指令数量超过此数时记错误日志</summary>
+        public static long MaxNotSyncCount = 1000;
+
            private string _outParameter = String.Empty;
         public string OutParameter
         {
@@ -26,6 +31,24 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool SendUpCmd(string cmdclass, string cmdparam, string lastid)
         {
+            string msg;
+            try
+            {
+                ClassRPCProxy proxy = new ClassRPCProxy();
+                if (!proxy.InitProxy(SystemConfig.serverip, SystemConfig.serverport, out msg) || !proxy.RPC(cmdclass, cmdparam, "", out msg))
+                {
+                    FailCmd(lastid, 1);
+                    return Fail("SendUpCmd", msg);
+                }
+            }
+            catch (Exception ex)
+            {
+                FailCmd(lastid, 1);
+                return Fail("SendUpCmd", ex.Message);
+            }
+            if (!DelCmdV2(lastid, 1))
+                return false;
+            OutParameter = msg;
             return true;
         }
        
@@ -36,6 +59,11 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         private bool CmdCountMonitor(long o)
         {
+            if (o > MaxNotSyncCount)
+            {
+                Log.Error("TempCmd", "未同步指令过多:" + o);
+                return false;
+            }
            return true;
         }
         /// <summary>
@@ -45,6 +73,20 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool PutDownCmd(string strXmlCmdInfos)
         {
+            try
+            {
+                int n = 0;
+                foreach (XElement c in XElement.Parse(strXmlCmdInfos).Elements("cmd"))
+                {
+                    n += SqlDB.ExecuteNonQuery("INSERT INTO TempCmd (guid, cmdclass, cmdparam, sender, cmddirect, state, createtime) VALUES (@p0, @p1, @p2, @p3, 2, 0, @p4)",
+                        (string)c.Attribute("guid"), (string)c.Attribute("cmdclass"), (string)c.Attribute("cmdparam"), (string)c.Attribute("sender"), DownCmd.Time(DateTime.Now));
+                }
+                OutParameter = n.ToString();
+            }
+            catch (Exception ex)
+            {
+                return Fail("PutDownCmd", ex.Message);
+            }
             return true;
         }
         /// <summary>
@@ -53,6 +95,16 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool NotSyncCmdCount()
         {
+            try
+            {
+                long n = Convert.ToInt64(SqlDB.ExecuteScalar("SELECT COUNT(*) FROM TempCmd WHERE cmddirect=1 AND state=0"));
+                OutParameter = n.ToString();
+                CmdCountMonitor(n);
+            }
+            catch (Exception ex)
+            {
+                return Fail("NotSyncCmdCount", ex.Message);
+            }
             return true;
         }
 
@@ -64,6 +116,15 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool QueryCmd(int cmdvaliddays, int cmddirect)
         {
+            try
+            {
+                OutParameter = DownCmd.CmdXml(SqlDB.ExecuteDataTable("SELECT id, guid, cmdclass, cmdparam, sender FROM TempCmd WHERE cmddirect=@p0 AND state=0 AND createtime>=@p1 ORDER BY id",
+                    cmddirect, DownCmd.Time(DateTime.Now.AddDays(-cmdvaliddays))));
+            }
+            catch (Exception ex)
+            {
+                return Fail("QueryCmd", ex.Message);
+            }
             return true;
         }
 
@@ -72,6 +133,8 @@ namespace UpCmdLogicLayer
         /// </summary>
         public bool DelCmd(String lastid, int cmddirect)
         {
+            if (!DelCmdV2(lastid, cmddirect, true))
+                return false;
             return true;
         }
 
@@ -84,6 +147,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool DelCmdV2(String lastid, int cmddirect, bool realDel = false)
         {
+            if (!Exec("DelCmdV2", (realDel ? "DELETE FROM TempCmd" : "UPDATE TempCmd SET state=1") + " WHERE cmddirect=@p0 AND state=0 AND id<=CAST(@p1 AS INTEGER)", cmddirect, lastid))
+                return false;
             return true;
         }
 
@@ -93,6 +158,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool ClearExpiredCmd(int nExpireDays)
         {
+            if (!Exec("ClearExpiredCmd", "DELETE FROM TempCmd WHERE createtime<@p0", DownCmd.Time(DateTime.Now.AddDays(-nExpireDays))))
+                return false;
             return true;
         }
 
@@ -102,6 +169,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool ReDocmd()
         {
+            if (!Exec("ReDocmd", "UPDATE TempCmd SET state=0 WHERE state=3"))
+                return false;
             return true;
         }
 
@@ -111,6 +180,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool ReDoTodaycmd()
         {
+            if (!Exec("ReDoTodaycmd", "UPDATE TempCmd SET state=0 WHERE state=3 AND createtime>=@p0", DownCmd.Time(DateTime.Today)))
+                return false;
             return true;
         }
 
@@ -122,7 +193,29 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool FailCmd(String lastid, int cmddirect)
         {
+            if (!Exec("FailCmd", "UPDATE TempCmd SET state=3 WHERE cmddirect=@p0 AND id=CAST(@p1 AS INTEGER)", cmddirect, lastid))
+                return false;
             return true;
+        }
+
+        private bool Exec(string method, string sql, params object[] args)
+        {
+            try
+            {
+                OutParameter = SqlDB.ExecuteNonQuery(sql, args).ToString();
+            }
+            catch (Exception ex)
+            {
+                return Fail(method, ex.Message);
+            }
+            return true;
+        }
+
+        private bool Fail(string method, string msg)
+        {
+            OutParameter = msg;
+            Log.Error("TempCmd", method + ":" + msg);
+            return false;
         }
     }
 }
