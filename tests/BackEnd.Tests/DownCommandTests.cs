@@ -86,7 +86,7 @@ namespace BackEnd.Tests
         [Fact]
         public void FileIsUploadedAndReadBackWholeAndInPieces()
         {
-            IFileTransferPrx prx = IFileTransferPrxHelper.uncheckedCast(client.stringToProxy("FileTransfer:tcp -h 127.0.0.1 -p 18830 -t 3000"));
+            IFileTransferPrx prx = IFileTransferPrxHelper.checkedCast(client.stringToProxy("FileTransfer:tcp -h 127.0.0.1 -p 18830 -t 3000"));
             byte[] data = Enumerable.Range(0, 100).Select(i => (byte)i).ToArray(), back;
             string msg, md5;
             int size;

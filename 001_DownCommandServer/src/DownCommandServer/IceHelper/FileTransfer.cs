@@ -166,8 +166,8 @@ namespace FileTransferModule
 
         public static new readonly string[] ids__ =
         {
-            "::Ice::Object",
-            "::FileTransferModule::IFileTransfer"
+            "::FileTransferModule::IFileTransfer",
+            "::Ice::Object"
         };
 
         public override bool ice_isA(string s)
@@ -192,17 +192,17 @@ namespace FileTransferModule
 
         public override string ice_id()
         {
-            return ids__[1];
+            return ids__[0];
         }
 
         public override string ice_id(Ice.Current current__)
         {
-            return ids__[1];
+            return ids__[0];
         }
 
         public static new string ice_staticId()
         {
-            return ids__[1];
+            return ids__[0];
         }
         #endregion
 
@@ -380,8 +380,8 @@ namespace FileTransferModule
     {
         public static readonly string[] ids__ =
         {
-            "::Ice::Object",
-            "::FileTransferModule::IFileTransfer"
+            "::FileTransferModule::IFileTransfer",
+            "::Ice::Object"
         };
 
         private const string __UpLoadFile_name = "UpLoadFile";
@@ -975,7 +975,7 @@ namespace FileTransferModule
 
         public static string ice_staticId()
         {
-            return ids__[1];
+            return ids__[0];
         }
 
         protected override Ice.ObjectDelM_ createDelegateM__()

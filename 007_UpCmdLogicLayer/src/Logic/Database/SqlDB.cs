@@ -8,12 +8,11 @@ using Utility;
 namespace Database
 {
     /// <summary>
-    /// 主数据库：SQLite 文件（App.config 的 MainDB，缺省为程序目录下的 BackEnd.db），表结构见 Schema.sql
+    /// 主数据库：SQLite 文件（App.config 的 MainDB，相对程序目录；缺省为程序目录下的 BackEnd.db），表结构见 Schema.sql
     /// </summary>
     public static class SqlDB
     {
-        public static string DbPath = ConfigurationManager.AppSettings["MainDB"]
-            ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BackEnd.db");
+        public static string DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["MainDB"] ?? "BackEnd.db");
 
         public static bool InitMainDB()
         {
