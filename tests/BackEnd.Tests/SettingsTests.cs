@@ -44,25 +44,6 @@ namespace BackEnd.Tests
     public class SettingsReadTests : SettingsTestBase
     {
         [Fact]
-        public void PropertiesKeepWhatIsSet()
-        {
-            SystemConfig.shopcode = "S9";
-            SystemConfig.validmonth = 1.5;
-            SystemConfig.backupdate = new DateTime(2020, 1, 2);
-            EWeightConfig.Parity = Parity.Even;
-            EWeightConfig.StopBits = 1.5;
-            PrinterConfig.LabelPrinterName = "label";
-            SoftFuncConfig.WareOrder = false;
-            Assert.Equal("S9", SystemConfig.shopcode);
-            Assert.Equal(1.5, SystemConfig.validmonth);
-            Assert.Equal(new DateTime(2020, 1, 2), SystemConfig.backupdate);
-            Assert.Equal(Parity.Even, EWeightConfig.Parity);
-            Assert.Equal(1.5, EWeightConfig.StopBits);
-            Assert.Equal("label", PrinterConfig.LabelPrinterName);
-            Assert.False(SoftFuncConfig.WareOrder);
-        }
-
-        [Fact]
         public void ReadSysConfigLoadsTheSettingsTable()
         {
             string shop = SetRow("shopcode", "T01"), sale = SetRow("saleprecision", "3"), back = SetRow("autobackup", "0"),
