@@ -150,6 +150,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AppKeysComeFromTheServersSettingsFile()
+        {
+            AppId2Key map = new AppId2Key();
+            Assert.True(map.Init(out _));
+            Assert.Equal("9d3f2c61a8b7", map.GetKeyByAppId("shopapp"));
+            Assert.Null(map.GetKeyByAppId("other"));
+        }
+
+        [Fact]
         public void ServerDownFailsTheInit()
         {
             string msg;
