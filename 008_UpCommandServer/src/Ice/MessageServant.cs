@@ -16,12 +16,10 @@ namespace CommandRelay
         public const string AllManager = "ALLMANAGER";
         public const string AllApp = "ALLAPP";
 
-        private readonly Ice.Communicator _communicator;
         private readonly Dictionary<string, ClientP2PPrx> _clients = new Dictionary<string, ClientP2PPrx>();
 
         public CommandRelayServer(global::Ice.Communicator communicator)
         {
-            _communicator = communicator;
         }
 
         public override bool Login(Ice.Identity ident, Ice.Current current)
