@@ -8,6 +8,11 @@ namespace BackEnd.Tests
 {
     public class P2PTests : IClassFixture<UpServer>
     {
+        public P2PTests()
+        {
+            SqlDB.ExecuteNonQuery("DELETE FROM TempCmd WHERE guid LIKE 'p2p-%'");
+        }
+
         private static RemoteClassProxy Peer(string shop, string machine)
         {
             RemoteClassProxy peer = new RemoteClassProxy("127.0.0.1") { P2PServerIP = "127.0.0.1", TimeoutP2P = 3 };
@@ -29,7 +34,6 @@ namespace BackEnd.Tests
         [Fact]
         public void CommandIsRelayedToTheReceiverAndItsAnswerComesBack()
         {
-            SqlDB.InitMainDB();
             RemoteClassProxy sender = Peer("S1", "M1");
             Peer("S2", "M2");
             string answer;
@@ -42,7 +46,6 @@ namespace BackEnd.Tests
         [Fact]
         public void BroadcastReachesEveryPeerOfThatKind()
         {
-            SqlDB.InitMainDB();
             RemoteClassProxy sender = Peer("B1", "M1");
             Peer("B2", "M2");
             Peer("B3", "APP7");
@@ -51,6 +54,13 @@ namespace BackEnd.Tests
             Assert.Equal(1, Received("p2p-app"));
             Assert.True(sender.SendCmd("B1/M1", "ALLSHOP", Cmd("p2p-shop"), out answer));
             Assert.True(Received("p2p-shop") >= 2);
+
+            // 000 is the manager shop code in the shipped sysconfig, read by the server's start
+            Peer("000", "M0");
+            Assert.True(sender.SendCmd("B1/M1", "ALLMANAGER", Cmd("p2p-manager"), out answer));
+            Assert.Equal(1, Received("p2p-manager"));
+            Assert.True(sender.SendCmd("B1/M1", "ALLSHOP", Cmd("p2p-shop2"), out answer));
+            Assert.Equal(Received("p2p-shop"), Received("p2p-shop2"));
         }
 
         [Fact]

@@ -34,6 +34,7 @@ namespace BackEnd.Tests
 
         public UpServer()
         {
+            Database.SqlDB.InitMainDB();
             thread = new Thread(() => new UpCmdConsoleApp().main(new string[0], System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.UpCommandServer")));
             thread.Start();
             for (int i = 0; i < 100 && !new RemoteClassProxy("127.0.0.1").CreateProxy(); i++)

@@ -17,6 +17,7 @@ namespace BackEnd.Tests
     {
         protected readonly string TempDir = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N"));
         private readonly string savedLocalConfig = SystemConfig.LocalConfigFile;
+        private readonly string savedManager = SystemConfig.managershopcode;
 
         protected SettingsTestBase()
         {
@@ -29,6 +30,7 @@ namespace BackEnd.Tests
         public void Dispose()
         {
             SystemConfig.LocalConfigFile = savedLocalConfig;
+            SystemConfig.managershopcode = savedManager;
             Directory.Delete(TempDir, true);
         }
 

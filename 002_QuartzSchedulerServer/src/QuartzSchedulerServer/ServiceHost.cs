@@ -30,6 +30,8 @@ namespace Bootstrap
                 return;
             }
 
+            Database.SqlDB.InitMainDB();
+
 			// Initialize Log4Net
 			XmlConfigurator.ConfigureAndWatch(new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "QuartzSchedulerServer.log.xml"));
 			

@@ -7,6 +7,12 @@ namespace UpCommandServer
     {
         public override int run(string[] args)
         {
+            string strErrMsg;
+            if (!SystemConfignamespace.SystemConfig.ReadSysConfig(out strErrMsg))
+            {
+                System.Console.WriteLine(strErrMsg);
+                Log.Error(this.GetType().ToString(), "ReadSysConfig:" + strErrMsg);
+            }
             Ice.ObjectAdapter adapter = communicator().createObjectAdapter("UpCommandServer");
             adapter.add(new RemoteClassCallServant(), communicator().stringToIdentity("RemoteClassCall"));
             adapter.add(new UpCommandServant(), communicator().stringToIdentity("UpCommand"));
