@@ -10,8 +10,7 @@ namespace UpCommandServer
             string strErrMsg;
             if (!SystemConfignamespace.SystemConfig.ReadSysConfig(out strErrMsg))
             {
-                System.Console.WriteLine(strErrMsg);
-                Log.Error(this.GetType().ToString(), "ReadSysConfig:" + strErrMsg);
+                System.Console.WriteLine(strErrMsg); // ReadSysConfig has logged it
             }
             Ice.ObjectAdapter adapter = communicator().createObjectAdapter("UpCommandServer");
             adapter.add(new RemoteClassCallServant(), communicator().stringToIdentity("RemoteClassCall"));
