@@ -102,6 +102,8 @@ namespace BackEnd.Tests
             Assert.False(prx.DownLoadFile("none.bin", out back, out size, out msg));
             Assert.False(prx.GetFileInfo("none.bin", out size, out md5, out msg));
             Assert.NotEmpty(msg);
+            Assert.False(prx.UpLoadFile("../" + Path.GetFileName(folder) + ".bin", data, 100, out msg));
+            Assert.False(File.Exists(folder + ".bin"));
             Directory.Delete(folder, true);
         }
     }

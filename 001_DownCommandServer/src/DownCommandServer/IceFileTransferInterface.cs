@@ -5,7 +5,7 @@ using Win32API;
 namespace DownCommandServer
 {
     /// <summary>
-    /// 文件传输：文件放在配置 DownCommandServer.FileFolder 指定的文件夹（相对路径从程序目录算起，缺省 files）
+    /// 文件传输：文件放在配置 DownCommandServer.FileFolder 指定的文件夹（相对路径从程序目录算起，缺省 files），文件名不能指向文件夹以外
     /// </summary>
     public class FileTransferServant:FileTransferModule.IFileTransferDisp_
     {
@@ -89,7 +89,11 @@ namespace DownCommandServer
         private static string FilePath(string strFileName, Ice.Current current__)
         {
             string folder = current__.adapter.getCommunicator().getProperties().getPropertyWithDefault("DownCommandServer.FileFolder", "files");
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, strFileName);
+            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            string path = Path.GetFullPath(Path.Combine(root, strFileName));
+            if (!path.StartsWith(root, StringComparison.Ordinal))
+                throw new UnauthorizedAccessException("文件不在文件夹内");
+            return path;
         }
 
         private static bool Fail(string op, string strFileName, string msg, out string strOutMsg)
