@@ -48,19 +48,24 @@ namespace BackEnd.Tests
         public void QueuedCommandIsFetchedByItsShopOnlyThenAckedAndReported()
         {
             string r;
+            Assert.True(new DownCmd().SendDownCmd("Mgr.Sync", "m", "PLAT", shop, 1));
             Assert.True(new RemoteClass().ClassCallReplacePar("UpCmdLogicLayer.DownCmd.SendDownCmd", "Sku.Sync|it's|PLAT|" + shop, "", out r), r);
+            Assert.True(new RemoteClass().ClassCall("UpCmdLogicLayer.DownCmd.SendDownCmd", "Sku.Sync|o'clock|PLAT|" + shop, "", out r), r);
             COMMANDINFO[] list, other;
             Assert.True(Cmd().GetCommand(new CLIENTINFO(shop, "M1"), out list));
             Assert.True(Cmd().GetCommand(new CLIENTINFO("OTHER" + shop, "M1"), out other));
-            Assert.Equal(new[] { "Sku.Sync|it's" }, list.Select(c => c.strCommandClass + "|" + c.strCommandParam));
+            Assert.Equal(new[] { "Sku.Sync|it's", "Sku.Sync|o'clock" }, list.Select(c => c.strCommandClass + "|" + c.strCommandParam));
             Assert.Empty(other);
-            COMMANDACK[] acks = { new COMMANDACK(list[0].Id, 0, "") };
+            COMMANDACK[] acks = { new COMMANDACK(list[0].Id, 0, ""), new COMMANDACK(list[1].Id, 0, "") };
             Assert.False(Cmd().GetCommandAck(new CLIENTINFO("OTHER" + shop, "M1"), acks));
             Assert.True(Cmd().GetCommandAck(new CLIENTINFO(shop, "M1"), acks));
             Assert.True(Cmd().GetCommand(new CLIENTINFO(shop, "M1"), out list));
             Assert.Empty(list);
-            Assert.True(Cmd().ExecuteCommandAck(new CLIENTINFO(shop, "M1"), acks));
-            Assert.Equal(2L, SqlDB.ExecuteScalar("SELECT state FROM DownCmd WHERE id=@p0", acks[0].Id));
+            DownCmd manager = new DownCmd();
+            Assert.True(manager.GetCmdByManager(shop, ""));
+            Assert.Contains("Mgr.Sync", manager.OutParameter);
+            Assert.True(Cmd().ExecuteCommandAck(new CLIENTINFO(shop, "M1"), new[] { new COMMANDACK(acks[0].Id, 1, "can't open") }));
+            Assert.Equal("3|can't open", SqlDB.ExecuteScalar("SELECT state || '|' || failmsg FROM DownCmd WHERE id=@p0", acks[0].Id));
         }
 
         [Fact]

@@ -139,15 +139,15 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void RemoteFormDoublesQuotesAndLocalModeUsesIt()
+        public void RemoteFormAndLocalModeKeepQuotes()
         {
             string r;
             new RemoteClass().ClassCallReplacePar("System.String.Concat", "O'Brien|!", "", out r);
-            Assert.Equal("O''Brien!", r);
+            Assert.Equal("O'Brien!", r);
             ClassRPCProxy local = new ClassRPCProxy();
             Assert.True(local.InitProxy("local", "", out _));
             Assert.True(local.RPC("System.String.Concat", "a'|b", "", out r));
-            Assert.Equal("a''b", r);
+            Assert.Equal("a'b", r);
         }
 
         [Fact]

@@ -89,11 +89,11 @@ namespace DownCommandServer
         }
 
         /// <summary>
-        /// DownCmd 把字符串写进 SQL，单引号要成对（同远程类调用的 ClassCallReplacePar）
+        /// 空串代替 null（DownCmd 以 SQL 参数写库，字符串原样交给它）
         /// </summary>
         private static string Q(string s)
         {
-            return (s ?? "").Replace("'", "''");
+            return s ?? "";
         }
     }
 }

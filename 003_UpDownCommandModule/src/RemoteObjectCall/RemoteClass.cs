@@ -43,11 +43,11 @@ namespace RemoteObjectCall
         }
 
         /// <summary>
-        /// 远程调用的形式：参数里的单引号成对，才交给拼写 SQL 的业务类
+        /// 远程调用的形式：参数原样交给业务类（业务类以 SQL 参数写库）
         /// </summary>
         public bool ClassCallReplacePar(string strClassFullName, string strMethodParam, string strInitParam, out string strResult)
         {
-            return ClassCall(strClassFullName, (strMethodParam ?? "").Replace("'", "''"), (strInitParam ?? "").Replace("'", "''"), out strResult);
+            return ClassCall(strClassFullName, strMethodParam, strInitParam, out strResult);
         }
 
         public bool ClassCall(string strClassFullName, string strMethodParam, string strInitParam, out string strResult)

@@ -38,8 +38,8 @@ namespace UpCmdLogicLayer
             {
                 if (string.IsNullOrEmpty(guid))
                     guid = Guid.NewGuid().ToString("N");
-                SqlDB.ExecuteNonQuery(string.Format("INSERT INTO DownCmd (guid, cmdclass, cmdparam, sender, receiver, cmdtype, cmddirect, state, createtime) VALUES ('{0}', '{1}', '{2}', '{3}', '{4}', {5}, 2, 0, '{6}')",
-                    guid, cmdclass, cmdparam, sendshopcode, recvshopcode, cmdtype, Time(DateTime.Now)));
+                SqlDB.ExecuteNonQuery("INSERT INTO DownCmd (guid, cmdclass, cmdparam, sender, receiver, cmdtype, cmddirect, state, createtime) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 2, 0, @p6)",
+                    guid, cmdclass, cmdparam, sendshopcode, recvshopcode, cmdtype, Time(DateTime.Now));
                 OutParameter = guid;
             }
             catch (Exception ex)
@@ -87,7 +87,7 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool ReSyncCmd(string guid,string shopcode)
         {
-            if (!Update("ReSyncCmd", string.Format("UPDATE DownCmd SET state=0 WHERE guid='{0}' AND receiver='{1}'", guid, shopcode)))
+            if (!Update("ReSyncCmd", "UPDATE DownCmd SET state=0 WHERE guid=@p0 AND receiver=@p1", guid, shopcode))
                 return false;
             return true;
         }
@@ -101,7 +101,7 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool GetCmdByGuid(string guid)
         {
-            if (!Query("GetCmdByGuid", string.Format("guid='{0}'", guid)))
+            if (!Query("GetCmdByGuid", "guid=@p0", guid))
                 return false;
             return true;
         }
@@ -115,7 +115,7 @@ namespace UpCmdLogicLayer
         {
             try
             {
-                SqlDB.ExecuteNonQuery(string.Format("INSERT OR REPLACE INTO ShopHeart (shopcode, machinecode, hearttime) VALUES ('{0}', '{1}', '{2}')", shopcode, machinecode, Time(DateTime.Now)));
+                SqlDB.ExecuteNonQuery("INSERT OR REPLACE INTO ShopHeart (shopcode, machinecode, hearttime) VALUES (@p0, @p1, @p2)", shopcode, machinecode, Time(DateTime.Now));
                 OutParameter = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
@@ -133,8 +133,8 @@ namespace UpCmdLogicLayer
         {
             try
             {
-                OutParameter = Convert.ToInt64(SqlDB.ExecuteScalar(string.Format("SELECT COUNT(*) FROM ShopHeart WHERE shopcode='{0}' AND ('{1}'='' OR machinecode='{1}') AND hearttime>='{2}'",
-                    shopcode, machinecode, Time(DateTime.Now.AddSeconds(-OnlineSeconds))))) > 0 ? "1" : "0";
+                OutParameter = Convert.ToInt64(SqlDB.ExecuteScalar("SELECT COUNT(*) FROM ShopHeart WHERE shopcode=@p0 AND (@p1='' OR machinecode=@p1) AND hearttime>=@p2",
+                    shopcode, machinecode, Time(DateTime.Now.AddSeconds(-OnlineSeconds)))) > 0 ? "1" : "0";
             }
             catch (Exception ex)
             {
@@ -152,7 +152,7 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool GetCmd(string shopcode, string machinecode)
         {
-            if (!Query("GetCmd", string.Format("receiver='{0}' AND cmddirect=2 AND cmdtype=2 AND state=0", shopcode)))
+            if (!Query("GetCmd", "receiver=@p0 AND cmddirect=2 AND cmdtype=2 AND state=0", shopcode))
                 return false;
             return true;
         }
@@ -165,20 +165,20 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool GetCmdByManager(string shopcode, string machinecode)
         {
-            if (!Query("GetCmdByManager", string.Format("receiver='{0}' AND cmddirect=2 AND cmdtype=1 AND state=0", shopcode)))
+            if (!Query("GetCmdByManager", "receiver=@p0 AND cmddirect=2 AND cmdtype=1 AND state=0", shopcode))
                 return false;
             return true;
         }
 
         /// <summary>
-        /// 提取指令确认信息
+        /// 提取指令确认信息：确认到 lastid 为止、与 lastid 同类（门店或管理端）的指令
         /// </summary>
         /// <param name="shopcode">门店ID</param>
         /// <returns></returns>
         public bool GetCmdAck(string shopcode, string lastid)
         {
-            if (!Update("GetCmdAck", string.Format("UPDATE DownCmd SET state=1, gettime='{2}' WHERE receiver='{0}' AND cmddirect=2 AND state=0 AND id<=CAST('{1}' AS INTEGER)",
-                shopcode, lastid, Time(DateTime.Now))))
+            if (!Update("GetCmdAck", "UPDATE DownCmd SET state=1, gettime=@p2 WHERE receiver=@p0 AND cmddirect=2 AND state=0 AND id<=CAST(@p1 AS INTEGER) AND cmdtype=(SELECT cmdtype FROM DownCmd WHERE id=CAST(@p1 AS INTEGER))",
+                shopcode, lastid, Time(DateTime.Now)))
                 return false;
             return true;
         }
@@ -206,8 +206,8 @@ namespace UpCmdLogicLayer
         /// <returns></returns>
         public bool ExecCmdAck(string shopcode, string lastid, int okflag, string failmsg, int cmddirect)
         {
-            if (!Update("ExecCmdAck", string.Format("UPDATE DownCmd SET state={2}, failmsg='{3}', exectime='{4}' WHERE receiver='{0}' AND cmddirect={5} AND id=CAST('{1}' AS INTEGER)",
-                shopcode, lastid, okflag == 0 ? 3 : 2, failmsg, Time(DateTime.Now), cmddirect)))
+            if (!Update("ExecCmdAck", "UPDATE DownCmd SET state=@p2, failmsg=@p3, exectime=@p4 WHERE receiver=@p0 AND cmddirect=@p5 AND id=CAST(@p1 AS INTEGER)",
+                shopcode, lastid, okflag == 0 ? 3 : 2, failmsg, Time(DateTime.Now), cmddirect))
                 return false;
             return true;
         }
@@ -226,11 +226,11 @@ namespace UpCmdLogicLayer
             return t.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
         }
 
-        private bool Query(string method, string where)
+        private bool Query(string method, string where, params object[] args)
         {
             try
             {
-                OutParameter = CmdXml(SqlDB.ExecuteDataTable(CmdSelect + where + " ORDER BY id"));
+                OutParameter = CmdXml(SqlDB.ExecuteDataTable(CmdSelect + where + " ORDER BY id", args));
             }
             catch (Exception ex)
             {
@@ -240,11 +240,11 @@ namespace UpCmdLogicLayer
         }
 
         /// <summary>更新指令状态，一条也没有时失败（指令不存在或不属于该门店）</summary>
-        private bool Update(string method, string sql)
+        private bool Update(string method, string sql, params object[] args)
         {
             try
             {
-                int n = SqlDB.ExecuteNonQuery(sql);
+                int n = SqlDB.ExecuteNonQuery(sql, args);
                 OutParameter = n.ToString();
                 if (n == 0)
                     return Fail(method, "指令不存在或不属于该门店");
