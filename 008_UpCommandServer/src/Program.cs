@@ -57,6 +57,7 @@ namespace ServiceLauncher
                         sc.WaitForStatus(ServiceControllerStatus.Stopped);
                         sc.Start();
                         sc.WaitForStatus(ServiceControllerStatus.Running);
+                        return;
                     }
                 }
             }

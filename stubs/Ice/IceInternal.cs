@@ -64,7 +64,7 @@ namespace IceInternal
         public int readAndCheckSeqSize(int minSize)
         {
             int size = readSize();
-            check(size * minSize);
+            check(size > int.MaxValue / minSize ? -1 : size * minSize);
             return size;
         }
 

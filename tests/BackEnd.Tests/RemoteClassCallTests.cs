@@ -56,8 +56,9 @@ namespace BackEnd.Tests
         public void RpcRunsTheNamedClassOnTheServer()
         {
             ClassRPCProxy proxy = new ClassRPCProxy();
-            Assert.True(proxy.InitProxy("127.0.0.1", "8810", out _));
             string result;
+            Assert.True(proxy.InitProxy("127.0.0.1", "8810", out result));
+            Assert.Equal("", result);
             Assert.True(proxy.RPC("BackEnd.Tests.PriceCalc.Total", "3|2.5", "2", out result));
             Assert.Equal("total=15", result);
             Assert.True(proxy.RPC("System.Math.Max", Param(7, 4), "", out result));
@@ -108,7 +109,7 @@ namespace BackEnd.Tests
             Ice.Communicator communicator = Ice.Util.initialize();
             try
             {
-                IUpCommandPrx up = IUpCommandPrxHelper.uncheckedCast(communicator.stringToProxy("UpCommand:tcp -h 127.0.0.1 -p 8810 -t 3000"));
+                IUpCommandPrx up = IUpCommandPrxHelper.checkedCast(communicator.stringToProxy("UpCommand:tcp -h 127.0.0.1 -p 8810 -t 3000"));
                 string xml;
                 Assert.True(up.Execute("System.Math.Max", "2|5", out xml));
                 Assert.Equal("5", xml);

@@ -46,6 +46,7 @@ namespace UpCommandServer
             {
                 Console.WriteLine(ex.Message);
                 Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1676) + ex.Message);
+                throw;
             }
         }
 

@@ -82,7 +82,7 @@ namespace UpDownCommandModule
         {
             IceInternal.BasicStream is__ = inS__.startReadParams();
             UpDownCommandModule.COMMANDINFO[] iceP_CmdList;
-            int szCmdList = is__.readSize();
+            int szCmdList = is__.readAndCheckSeqSize(10);
             iceP_CmdList = new UpDownCommandModule.COMMANDINFO[szCmdList];
             for(int i = 0; i < szCmdList; ++i)
             {
@@ -138,6 +138,22 @@ namespace UpDownCommandModule
                         case 1:
                         {
                             return ExecuteBatch___(this, inS__, current__);
+                        }
+                        case 2:
+                        {
+                            return ice_id___(this, inS__, current__);
+                        }
+                        case 3:
+                        {
+                            return ice_ids___(this, inS__, current__);
+                        }
+                        case 4:
+                        {
+                            return ice_isA___(this, inS__, current__);
+                        }
+                        case 5:
+                        {
+                            return ice_ping___(this, inS__, current__);
                         }
                         default:
                         {
