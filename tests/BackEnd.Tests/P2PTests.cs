@@ -41,6 +41,9 @@ namespace BackEnd.Tests
             Assert.Equal("1", answer);
             Assert.Equal(1, Received("p2p-one"));
             Assert.False(sender.SendCmd("S1/M1", "S2/M2", "not xml", out answer));
+            Ice.Communicator communicator = Ice.Util.initialize();
+            Assert.NotNull(P2P.ServerP2PPrxHelper.checkedCast(communicator.stringToProxy("CommandRelay:tcp -h 127.0.0.1 -p 8810 -t 3000")));
+            communicator.destroy();
         }
 
         [Fact]

@@ -33,10 +33,11 @@ namespace RemoteClassAgent
             Protocol = "tcp";
         }
 
-        public RemoteClassProxy(string strServerIP, string strPort = "8810", int nTimeout = 2)
-        {
+        public RemoteClassProxy(string strServerIP, string strPort = "8810", int nTimeout = 2) : this()
+        {//中转服务在同一服务器同一端口上
             Timeout = nTimeout;
             ServerIP = strServerIP;
+            P2PServerIP = strServerIP;
             Port = strPort;
         }
         public void InitProxy(string strServerIP, string strPort = "8810", int nTimeout = 2)

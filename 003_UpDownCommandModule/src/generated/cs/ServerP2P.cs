@@ -136,6 +136,14 @@ namespace P2P
                 {
                     return ice_ids___(this, inS__, current__);
                 }
+                case 6:
+                {
+                    return ice_isA___(this, inS__, current__);
+                }
+                case 7:
+                {
+                    return ice_ping___(this, inS__, current__);
+                }
             }
             throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
         }
@@ -154,14 +162,16 @@ namespace P2P
         {
         }
 
-        private static string[] allOperations__ = new string[6]
+        private static string[] allOperations__ = new string[8]
         {
             "::Ice::Object",
             "::P2P::ServerP2P",
             "Login",
             "SendCmd",
             "ice_id",
-            "ice_ids"
+            "ice_ids",
+            "ice_isA",
+            "ice_ping"
         };
 
         #endregion
