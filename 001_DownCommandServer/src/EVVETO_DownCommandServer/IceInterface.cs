@@ -25,7 +25,7 @@ namespace DownCommandServer
             //Trace
             Trace.l(string.Format("TcpHeart({0},{1})", Client.strMn, Client.strSn), Trace.RType.eInfo, Trace.LType.eCom);
             DownCmd dc = new DownCmd();
-            bool ret = dc.TcpHeart(Q(Client.strMn), Q(Client.strSn));
+            bool ret = dc.TcpHeart(EmptyIfNull(Client.strMn), EmptyIfNull(Client.strSn));
             strServerInfo = dc.OutParameter;
             if (!ret)
                 return false;
@@ -45,7 +45,7 @@ namespace DownCommandServer
             Trace.l(string.Format("GetCommand({0},{1})", Client.strMn, Client.strSn), Trace.RType.eInfo, Trace.LType.eCom);
             CmdList = null;
             DownCmd dc = new DownCmd();
-            if (!dc.GetCmd(Q(Client.strMn), Q(Client.strSn)))
+            if (!dc.GetCmd(EmptyIfNull(Client.strMn), EmptyIfNull(Client.strSn)))
                 return false;
             CmdList = XElement.Parse(dc.OutParameter).Elements("cmd")
                 .Select(c => new UpDownCommandModule.COMMANDINFO((long)c.Attribute("id"), (string)c.Attribute("cmdclass"), (string)c.Attribute("cmdparam"))).ToArray();
@@ -63,7 +63,7 @@ namespace DownCommandServer
 		{
             //Trace
             Trace.l(string.Format("GetCommandAck({0},{1})", Client.strMn, Client.strSn), Trace.RType.eInfo, Trace.LType.eCom);
-            if (CmdAckList.Length > 0 && !new DownCmd().GetCmdAck(Q(Client.strMn), Q(Client.strSn), CmdAckList.Max(a => a.Id).ToString()))
+            if (CmdAckList.Length > 0 && !new DownCmd().GetCmdAck(EmptyIfNull(Client.strMn), EmptyIfNull(Client.strSn), CmdAckList.Max(a => a.Id).ToString()))
                 return false;
 			return true;
 		}
@@ -82,7 +82,7 @@ namespace DownCommandServer
             DownCmd dc = new DownCmd();
             bool ret = true;
             foreach (UpDownCommandModule.COMMANDACK ack in CmddAckList)
-                ret &= dc.ExecCmdAck(Q(Client.strMn), ack.Id.ToString(), ack.nErrNo == 0 ? 1 : 0, Q(ack.strErrMsg), 2);
+                ret &= dc.ExecCmdAck(EmptyIfNull(Client.strMn), ack.Id.ToString(), ack.nErrNo == 0 ? 1 : 0, EmptyIfNull(ack.strErrMsg), 2);
             if (!ret)
                 return false;
             return true;
@@ -91,7 +91,7 @@ namespace DownCommandServer
         /// <summary>
         /// 空串代替 null（DownCmd 以 SQL 参数写库，字符串原样交给它）
         /// </summary>
-        private static string Q(string s)
+        private static string EmptyIfNull(string s)
         {
             return s ?? "";
         }
