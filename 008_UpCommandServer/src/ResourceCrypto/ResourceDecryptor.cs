@@ -33,10 +33,5 @@ namespace ResourceCrypto
         {
             return strings[id];
         }
-
-        public static string leNUBTUQwv(int id)
-        {
-            return strings[id];
-        }
     }
 }

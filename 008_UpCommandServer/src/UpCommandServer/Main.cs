@@ -25,9 +25,9 @@ namespace UpCommandServer
         {
             workThread = new WorkThread(args);
             workThread.start(ThreadPriority.Normal, true);
-            string o = ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1538);
-            Console.WriteLine(ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1568) + o);
-            Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1628) + o);
+            string serviceName = ResourceCrypto.ResourceDecryptor.GetString(1538);
+            Console.WriteLine(ResourceCrypto.ResourceDecryptor.GetString(1568) + serviceName);
+            Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.GetString(1628) + serviceName);
             if (!background)
             {
                 workThread.Join();
@@ -40,12 +40,12 @@ namespace UpCommandServer
             try
             {
                 StartWorker(args, true);
-                Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1662));
+                Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.GetString(1662));
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
-                Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1676) + ex.Message);
+                Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.GetString(1676) + ex.Message);
                 throw;
             }
         }
@@ -56,13 +56,13 @@ namespace UpCommandServer
             try
             {
                 Ice.Application.communicator().shutdown();
-                Console.WriteLine(ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1698));
-                Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1718));
+                Console.WriteLine(ResourceCrypto.ResourceDecryptor.GetString(1698));
+                Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.GetString(1718));
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
-                Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1732) + ex.Message);
+                Log.Error(this.GetType().ToString(), ResourceCrypto.ResourceDecryptor.GetString(1732) + ex.Message);
             }
         }
 
@@ -83,7 +83,7 @@ namespace UpCommandServer
             base.CanHandleSessionChangeEvent = (true);
             base.CanPauseAndContinue = (true);
             base.CanShutdown = (true);
-            base.ServiceName = (ResourceCrypto.ResourceDecryptor.leNUBTUQwv(1754));
+            base.ServiceName = (ResourceCrypto.ResourceDecryptor.GetString(1754));
         }
     }
 }
