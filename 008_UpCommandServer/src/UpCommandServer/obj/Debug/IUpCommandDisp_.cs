@@ -110,7 +110,7 @@ namespace UpDownCommandModule
             return Ice.DispatchStatus.DispatchOK;
         }
         
-        private static string[] ExtendedIds =
+        private static string[] all__ =
         {
             global::ResourceCrypto.ResourceDecryptor.GetString(1422),
             global::ResourceCrypto.ResourceDecryptor.GetString(1440),
@@ -126,7 +126,7 @@ namespace UpDownCommandModule
         {
             try
             {
-                int pos = System.Array.BinarySearch(ExtendedIds, current__.operation, System.StringComparer.Ordinal);
+                int pos = System.Array.BinarySearch(all__, current__.operation, System.StringComparer.Ordinal);
                 if(pos >= 0)
                 {
                     switch(pos)
