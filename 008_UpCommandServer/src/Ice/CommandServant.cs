@@ -13,8 +13,7 @@ namespace UpCommandServer
 
         static UpCommandServant()
         {
-            bool rel = CommandDispatcher.Init();
-            if (false == rel)
+            if (false == CommandDispatcher.Init())
             {
                 Console.WriteLine("Remote Class init fail.");
                 return;

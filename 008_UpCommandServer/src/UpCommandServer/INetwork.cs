@@ -34,8 +34,7 @@ namespace UpDownCommandModule
         [GeneratedCode("slice2cs", "3.5.0")]
         public object Clone()
         {
-            object obj2 = base.MemberwiseClone();
-            return obj2;
+            return MemberwiseClone();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining), GeneratedCode("slice2cs", "3.5.0")]
@@ -136,8 +135,7 @@ namespace UpDownCommandModule
         [MethodImpl(MethodImplOptions.NoInlining), GeneratedCode("slice2cs", "3.5.0")]
         public object Clone()
         {
-            object obj2 = base.MemberwiseClone();
-            return obj2;
+            return MemberwiseClone();
         }
 
         [GeneratedCode("slice2cs", "3.5.0"), MethodImpl(MethodImplOptions.NoInlining)]
@@ -391,8 +389,7 @@ namespace UpDownCommandModule
         [MethodImpl(MethodImplOptions.NoInlining), GeneratedCode("slice2cs", "3.5.0")]
         public object Clone()
         {
-            object obj2 = base.MemberwiseClone();
-            return obj2;
+            return MemberwiseClone();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining), GeneratedCode("slice2cs", "3.5.0")]
@@ -499,8 +496,7 @@ namespace UpDownCommandModule
         [GeneratedCode("slice2cs", "3.5.0"), MethodImpl(MethodImplOptions.NoInlining)]
         public object Clone()
         {
-            object obj2 = base.MemberwiseClone();
-            return obj2;
+            return MemberwiseClone();
         }
 
         [GeneratedCode("slice2cs", "3.5.0"), MethodImpl(MethodImplOptions.NoInlining)]
