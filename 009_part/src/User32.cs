@@ -31,9 +31,9 @@ namespace Win32API
         [DllImport("user32.dll")]
         public static extern int ShowScrollBar(IntPtr hWnd, int wBar, int bShow);
         [DllImport("user32.dll")]
-        private static extern bool ShowWindowAsync(IntPtr p0, int p1);
+        private static extern bool ShowWindowAsync(IntPtr hWnd, int nCmdShow);
         [DllImport("user32.dll")]
-        private static extern bool SetForegroundWindow(IntPtr p0);
+        private static extern bool SetForegroundWindow(IntPtr hWnd);
         [DllImport("winspool.drv")]
         public static extern bool SetDefaultPrinter(string PrinterName);
 
