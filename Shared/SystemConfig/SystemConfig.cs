@@ -1241,9 +1241,9 @@ namespace SystemConfignamespace
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static bool autoBackupDb(string dbDirty)
+		public static bool autoBackupDb(string dbDir)
 		{
-			if (!BackupDb(string.IsNullOrEmpty(dbDirty) ? dbbackpath : dbDirty))
+			if (!BackupDb(string.IsNullOrEmpty(dbDir) ? dbbackpath : dbDir))
 			{
 				return false;
 			}

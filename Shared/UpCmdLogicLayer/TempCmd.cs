@@ -55,13 +55,13 @@ namespace UpCmdLogicLayer
         /// <summary>
         /// 指令数量检测
         /// </summary>
-        /// <param name="o"></param>
+        /// <param name="count"></param>
         /// <returns></returns>
-        private bool CmdCountMonitor(long o)
+        private bool CmdCountMonitor(long count)
         {
-            if (o > MaxNotSyncCount)
+            if (count > MaxNotSyncCount)
             {
-                Log.Error("TempCmd", "未同步指令过多:" + o);
+                Log.Error("TempCmd", "未同步指令过多:" + count);
                 return false;
             }
            return true;

@@ -33,9 +33,9 @@ namespace UpCmdLogicLayer
         /// <summary>
         /// 指令数量检测
         /// </summary>
-        /// <param name="o"></param>
+        /// <param name="count"></param>
         /// <returns></returns>
-        private bool CmdCountMonitor(long o)
+        private bool CmdCountMonitor(long count)
         {
             return true;
         }
