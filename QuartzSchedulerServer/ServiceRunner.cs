@@ -28,25 +28,25 @@ namespace QuartzSchedulerServer
         public bool Start(HostControl hostControl)
         {
             _scheduler.Start().Wait();
-            return (true);
+            return true;
         }
 
         public bool Stop(HostControl hostControl)
         {
             _scheduler.Shutdown(true).Wait();
-            return (true);
+            return true;
         }
 
         public bool Continue(HostControl hostControl)
         {
             _scheduler.ResumeAll().Wait();
-            return (true);
+            return true;
         }
 
         public bool Pause(HostControl hostControl)
         {
             _scheduler.PauseAll().Wait();
-            return (true);
+            return true;
         } 
     }
 }

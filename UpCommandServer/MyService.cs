@@ -79,11 +79,11 @@ namespace UpCommandServer
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
-            base.CanHandlePowerEvent = (true);
-            base.CanHandleSessionChangeEvent = (true);
-            base.CanPauseAndContinue = (true);
-            base.CanShutdown = (true);
-            base.ServiceName = (ResourceCrypto.ResourceDecryptor.GetString(1754));
+            base.CanHandlePowerEvent = true;
+            base.CanHandleSessionChangeEvent = true;
+            base.CanPauseAndContinue = true;
+            base.CanShutdown = true;
+            base.ServiceName = ResourceCrypto.ResourceDecryptor.GetString(1754);
         }
     }
 }
