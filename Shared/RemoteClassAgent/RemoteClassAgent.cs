@@ -108,6 +108,14 @@ namespace RemoteClassAgent
             }
         }
 
+        public void Destroy()
+        {//释放通讯器及其连接
+            if (communicator != null)
+                communicator.destroy();
+            if (_P2PCommunicator != null)
+                _P2PCommunicator.destroy();
+        }
+
         private void InitCommunicator()
         {
             if (communicator == null)
@@ -178,13 +186,13 @@ namespace RemoteClassAgent
 
         public bool ClassCallBatch(REMOTECLASSINFO[] ClassList, out REMOTECLASSACK[] ClassAckList)
         {//批量的方式进行业务类调用，此方式可以用于本地与远程模式
-            bool ret = false;
+            bool ret = true;
             ClassAckList = new REMOTECLASSACK[ClassList.Length];
             for (int n = 0; n < ClassList.Length; n++)
             {
                 ClassAckList[n] = new REMOTECLASSACK(ClassList[n].Id, 0, "");
-                ret = ClassCall(ClassList[n].strClassFullName, ClassList[n].strMethodParam, ClassList[n].strInitParam, out ClassAckList[n].strErrMsg);
-                ClassAckList[n].nErrNo = ret ? 0 : 1;
+                ClassAckList[n].nErrNo = ClassCall(ClassList[n].strClassFullName, ClassList[n].strMethodParam, ClassList[n].strInitParam, out ClassAckList[n].strErrMsg) ? 0 : 1;
+                ret &= ClassAckList[n].nErrNo == 0;
             }
             return ret;
         }
@@ -202,6 +210,8 @@ namespace RemoteClassAgent
         public bool Init(string strServerIP, string strPort, out string strOutMsg)
         {
             strOutMsg = "";
+            if (m_remoteClassProxy != null)
+                m_remoteClassProxy.Destroy();
             m_remoteClassProxy = new RemoteClassProxy(strServerIP, strPort);
 
             if (m_remoteClassProxy.CreateProxy())
@@ -216,6 +226,7 @@ namespace RemoteClassAgent
             }
             else
             {
+                m_remoteClassProxy.Destroy();
                 strOutMsg = "Server Fail";
                 return false;
             }
@@ -266,6 +277,8 @@ namespace RemoteClassAgent
             }
             else
             {
+                if (m_remoteClassUi != null)
+                    m_remoteClassUi.GetRemoteClassProxy().Destroy();
                 RemoteClassCallUI rCallUi = (RemoteClassCallUI)CreateProxy(strServerIp);
                 m_remoteClassUi = rCallUi;
                 m_ClassCallUi = rCallUi;
@@ -300,7 +313,7 @@ namespace RemoteClassAgent
             Add(strSubString, bEnd);
         }
 
-        public string ToString()
+        public override string ToString()
         {
             return GetString();
         }

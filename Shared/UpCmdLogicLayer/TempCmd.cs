@@ -32,9 +32,9 @@ namespace UpCmdLogicLayer
         public bool SendUpCmd(string cmdclass, string cmdparam, string lastid)
         {
             string msg;
+            ClassRPCProxy proxy = new ClassRPCProxy();
             try
             {
-                ClassRPCProxy proxy = new ClassRPCProxy();
                 if (!proxy.InitProxy(SystemConfig.serverip, SystemConfig.serverport, out msg) || !proxy.RPC(cmdclass, cmdparam, "", out msg))
                 {
                     FailCmd(lastid, 1);
@@ -45,6 +45,11 @@ namespace UpCmdLogicLayer
             {
                 FailCmd(lastid, 1);
                 return Fail("SendUpCmd", ex.Message);
+            }
+            finally
+            {
+                if (proxy.GetRemoteClassCallUi() != null)
+                    proxy.GetRemoteClassCallUi().GetRemoteClassProxy().Destroy();
             }
             if (!DelCmdV2(lastid, 1))
                 return false;

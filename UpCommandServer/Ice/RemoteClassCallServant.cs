@@ -55,7 +55,7 @@ namespace UpCommandServer
         //这个方法是为了实现PPP的功能,批量调度类的执行
         public override bool RemoteClassCallBatch(REMOTECLASSINFO[] ClassList,out REMOTECLASSACK[] ClassAckList, Ice.Current current)
         {
-            bool ret = false;
+            bool ret = true;
 
             ClassAckList = new REMOTECLASSACK[ClassList.Length];
 
@@ -63,12 +63,12 @@ namespace UpCommandServer
             {
                 REMOTECLASSINFO remoteClassInfo = ClassList[n];
                 ClassAckList[n] = new REMOTECLASSACK(remoteClassInfo.Id, 0, "");
-                ret = RemoteClassInstance.ClassCallReplacePar(
+                ClassAckList[n].nErrNo = RemoteClassInstance.ClassCallReplacePar(
                             remoteClassInfo.strClassFullName, 
                             remoteClassInfo.strMethodParam,
                             remoteClassInfo.strInitParam,
-                            out ClassAckList[n].strErrMsg);
-                ClassAckList[n].nErrNo = ret ? 0 : 1;
+                            out ClassAckList[n].strErrMsg) ? 0 : 1;
+                ret &= ClassAckList[n].nErrNo == 0;
             }
             
             return ret;

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using RemoteClassAgent;
 using RemoteObjectCall;
@@ -63,6 +64,10 @@ namespace BackEnd.Tests
             Assert.Equal("total=15", result);
             Assert.True(proxy.RPC("System.Math.Max", Param(7, 4), "", out result));
             Assert.Equal("7", result);
+            RemoteClassProxy first = proxy.GetRemoteClassCallUi().GetRemoteClassProxy();
+            Assert.True(proxy.InitProxy("127.0.0.1", "8810", out result));
+            Assert.False(first.RemoteClassCall("System.Math.Abs", "-1", "", out result));
+            Assert.Contains("CommunicatorDestroyed", result);
         }
 
         private static string Param(params object[] values)
@@ -72,7 +77,7 @@ namespace BackEnd.Tests
             {
                 param.Add(v);
             }
-            return param.GetString();
+            return string.Format("{0}", param);
         }
 
         [Fact]
@@ -81,14 +86,15 @@ namespace BackEnd.Tests
             RemoteClassProxy proxy = new RemoteClassProxy("127.0.0.1");
             Assert.True(proxy.CreateProxy());
             REMOTECLASSACK[] acks;
-            proxy.RemoteClassCallBatch(new[]
+            Assert.False(proxy.RemoteClassCallBatch(new[]
             {
-                new REMOTECLASSINFO(11, "BackEnd.Tests.PriceCalc.Total", "2|3", "1"),
-                new REMOTECLASSINFO(12, "No.Such.Class", "", ""),
-            }, out acks);
+                new REMOTECLASSINFO(11, "No.Such.Class", "", ""),
+                new REMOTECLASSINFO(12, "BackEnd.Tests.PriceCalc.Total", "2|3", "1"),
+            }, out acks));
             Assert.Equal(new long[] { 11, 12 }, new[] { acks[0].Id, acks[1].Id });
-            Assert.Equal("0 total=6", acks[0].nErrNo + " " + acks[0].strErrMsg);
-            Assert.Equal(1, acks[1].nErrNo);
+            Assert.Equal(1, acks[0].nErrNo);
+            Assert.Equal("0 total=6", acks[1].nErrNo + " " + acks[1].strErrMsg);
+            Assert.False(new LocalClassCallUI().ClassCallBatch(new[] { new REMOTECLASSINFO(1, "No.Such.Class", "", ""), new REMOTECLASSINFO(2, "System.Math.Abs", "-1", "") }, out acks));
         }
 
         [Fact]
@@ -164,8 +170,11 @@ namespace BackEnd.Tests
         public void ServerDownFailsTheInit()
         {
             string msg;
-            Assert.False(new ClassRPCProxy().InitProxy("127.0.0.1", "18819", out msg));
+            ClassRPCProxy proxy = new ClassRPCProxy();
+            Assert.False(proxy.InitProxy("127.0.0.1", "18819", out msg));
             Assert.Equal("Server Fail", msg);
+            object communicator = typeof(RemoteClassProxy).GetField("communicator", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(proxy.GetRemoteClassCallUi().GetRemoteClassProxy());
+            Assert.True(((Ice.Communicator)communicator).isShutdown());
         }
     }
 }
