@@ -30,12 +30,12 @@ namespace ServiceLauncher
                 {
                     if (str == "-install")
                     {
-                        Process.Start(topshelf, string.Format("install {0} -instance:{1}",exepath ,"UpCommandServer"));
+                        Process.Start(topshelf, string.Format("install \"{0}\" -instance:{1}",exepath ,"UpCommandServer"));
                         return;
                     }
                     else if (str == "-uninstall")
                     {
-                        Process.Start(topshelf, string.Format("uninstall {0} -instance:{1}", exepath, "UpCommandServer"));
+                        Process.Start(topshelf, string.Format("uninstall \"{0}\" -instance:{1}", exepath, "UpCommandServer"));
                         return;
                     }
                     else if (str == "-debug")
@@ -53,7 +53,8 @@ namespace ServiceLauncher
                     else if (str == "-restart")
                     {
                         ServiceController sc = new ServiceController("UpCommandServer");
-                        sc.Stop();
+                        if (sc.Status != ServiceControllerStatus.Stopped)
+                            sc.Stop();
                         sc.WaitForStatus(ServiceControllerStatus.Stopped);
                         sc.Start();
                         sc.WaitForStatus(ServiceControllerStatus.Running);
