@@ -18,7 +18,8 @@ namespace QuartzSchedulerServer
             {
                 using (ServiceController service = new ServiceController(name))
                 {
-                    service.Stop();
+                    if (service.Status != ServiceControllerStatus.Stopped)
+                        service.Stop();
                     service.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromMinutes(1));
                     service.Start();
                 }
